@@ -1,0 +1,3 @@
+namespace GalmeTor.Evo.Common.Model.DocFix
+{
+}

@@ -1,0 +1,5 @@
+using System.Drawing.Imaging;
+
+namespace GalmeTor.Evo.Common.Model.Master
+{
+}
