@@ -1,4 +1,3 @@
-using GalmeTor.Evo.Core.Data.Interfaces;
 using GalmeTor.Evo.Core.Data.Mapping;
 using System;
 using System.Collections.Generic;

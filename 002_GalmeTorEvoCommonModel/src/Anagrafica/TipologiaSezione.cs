@@ -1,7 +1,6 @@
 using GalmeTor.Evo.Common.Model.DatiEvo;
 using GalmeTor.Evo.Common.Model.DatiEvo.CoAnaInterface;
 using GalmeTor.Evo.Common.Model.Dto;
-using GalmeTor.Evo.Core.Data.Date;
 
 namespace GalmeTor.Evo.Common.Model.Anagrafica
 {

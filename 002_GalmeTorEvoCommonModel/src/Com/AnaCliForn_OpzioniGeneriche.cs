@@ -1,4 +1,3 @@
-using GalmeTor.Evo.Core.ObjectCopyFactory;
 using GalmeTor.Evo.Core.Data.Mapping;
 using System;
 

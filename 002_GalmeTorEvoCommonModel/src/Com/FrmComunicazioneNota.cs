@@ -1,4 +1,3 @@
-using GalmeTor.Evo.Core.Data.Text;
 
 namespace GalmeTor.Evo.Common.Model.Com
 {

@@ -6,7 +6,6 @@ namespace GalmeTor.Evo.Common.Model.ContComune
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using GalmeTor.Evo.Common.Model.Base;
     using GalmeTor.Evo.Common.Model.Function;
 
     #region Metadata

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using GalmeTor.Evo.Common.Model.Base;
 using GalmeTor.Evo.Common.Model.Function;
 
 namespace GalmeTor.Evo.Common.Model.ContComune

@@ -1,4 +1,3 @@
-using GalmeTor.Evo.Core.Data.Repositories;
 
 namespace GalmeTor.Evo.Common.Model.ContComune
 {

@@ -1,14 +1,7 @@
 using System.Data.SqlTypes;
 using System.Windows.Forms;
-using GalmeTor.Evo.Core.Data.Session;
-using GalmeTor.Evo.Core.Data.Adapters;
 using GalmeTor.Evo.Core.Data.Attributes;
 using GalmeTor.Evo.Core.Data.Mapping;
-using GalmeTor.Evo.Common.Model.Librerie;
-using GalmeTor.Evo.Common.Model.Visualizza;
-using GalmeTor.Evo.Common.Model.Exceptions;
-using GalmeTor.Evo.Core.Extensions;
-using GalmeTor.Evo.Common.Model.Modello;
 namespace GalmeTor.Evo.Common.Model.ContDitta
 {
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using GalmeTor.Evo.Core.Data.Mapping;
-using GalmeTor.Evo.Common.Model.ContDitta.Flussi;
 
 namespace GalmeTor.Evo.Common.Model.ContDitta
 {

@@ -3,10 +3,7 @@ using System.Windows.Forms;
 using GalmeTor.Evo.Core;
 using GalmeTor.Evo.Core.Data;
 using GalmeTor.Evo.Core.Data.Mapping;
-using GalmeTor.Evo.Core.Constants;
-using GalmeTor.Evo.Core.Util;
 using GalmeTor.Evo.Common.Model;
-using GalmeTor.Evo.Common.Model.BE;
 
 
 namespace GalmeTor.Evo.Common.Model.ContDitta {

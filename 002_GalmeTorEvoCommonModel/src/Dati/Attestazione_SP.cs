@@ -2,10 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.Linq.Expressions;
 
-using GalmeTor.Evo.Core.Data.Querying;
-using GalmeTor.Evo.Core.Data.CodeGen;
 using GalmeTor.Evo.Core.Data.Mapping;
-using GalmeTor.Evo.Core.Data.Extensions;
 using System.Dynamic;
 
 namespace GalmeTor.Evo.Common.Model.Dati

@@ -41,11 +41,11 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
         public static readonly PropertyColumnMapping[] DefaultMappings = new PropertyColumnMapping[]
 			{
                 new PropertyColumnMapping("Id", "Id", typeof(Int32), true), 
-                new PropertyColumnMapping(nullable: true, propertyName: "PartitaIva", columnName: "PartitaIva", propertyType: typeof(String), useSelectAll: true),
-                new PropertyColumnMapping(nullable: true, propertyName: "CodiceFiscale", columnName: "CodiceFiscale", propertyType: typeof(String), useSelectAll: true),
-                new PropertyColumnMapping(nullable: true, propertyName: "CodDitta", columnName: "CodDitta", propertyType: typeof(String), useSelectAll: true),
-                new PropertyColumnMapping(nullable: true, propertyName: "CodDittaModificaProvenienza", columnName: "CodDittaModificaProvenienza", propertyType: typeof(String), useSelectAll: true),
-                new PropertyColumnMapping(nullable: true, propertyName: "AggiornaPerDatiFattura", columnName: "AggiornaPerDatiFattura", propertyType: typeof(Int16), useSelectAll: true),
+                new PropertyColumnMapping(true, "PartitaIva", "PartitaIva", typeof(String), true),
+                new PropertyColumnMapping(true, "CodiceFiscale", "CodiceFiscale", typeof(String), true),
+                new PropertyColumnMapping(true, "CodDitta", "CodDitta", typeof(String), true),
+                new PropertyColumnMapping(true, "CodDittaModificaProvenienza", "CodDittaModificaProvenienza", typeof(String), true),
+                new PropertyColumnMapping(true, "AggiornaPerDatiFattura", "AggiornaPerDatiFattura", typeof(Int16), true),
                 new PropertyColumnMapping("DataModifica", "DataModifica", typeof(DateTime), true), 
                 new PropertyColumnMapping("UtenteModifica", "UtenteModifica", typeof(String), true), 
                 new PropertyColumnMapping("Eliminato", "Eliminato", typeof(Int32), true), 
@@ -77,11 +77,11 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
         public static readonly PropertyColumnMapping[] MappingsSet = new PropertyColumnMapping[]
 			{
                 new PropertyColumnMapping("Id", "Id", typeof(Int32), true), 
-                new PropertyColumnMapping(nullable: true, propertyName: "PartitaIva", columnName: "PartitaIva", propertyType: typeof(String), useSelectAll: true),
-                new PropertyColumnMapping(nullable: true, propertyName: "CodiceFiscale", columnName: "CodiceFiscale", propertyType: typeof(String), useSelectAll: true),
-                new PropertyColumnMapping(nullable: true, propertyName: "CodDitta", columnName: "CodDitta", propertyType: typeof(String), useSelectAll: true),
-                new PropertyColumnMapping(nullable: true, propertyName: "CodDittaModificaProvenienza", columnName: "CodDittaModificaProvenienza", propertyType: typeof(String), useSelectAll: true),
-                new PropertyColumnMapping(nullable: true, propertyName: "AggiornaPerDatiFattura", columnName: "AggiornaPerDatiFattura", propertyType: typeof(Int16), useSelectAll: true),
+                new PropertyColumnMapping(true, "PartitaIva", "PartitaIva", typeof(String), true),
+                new PropertyColumnMapping(true, "CodiceFiscale", "CodiceFiscale", typeof(String), true),
+                new PropertyColumnMapping(true, "CodDitta", "CodDitta", typeof(String), true),
+                new PropertyColumnMapping(true, "CodDittaModificaProvenienza", "CodDittaModificaProvenienza", typeof(String), true),
+                new PropertyColumnMapping(true, "AggiornaPerDatiFattura", "AggiornaPerDatiFattura", typeof(Int16), true),
                 new PropertyColumnMapping("DataModifica", "DataModifica", typeof(DateTime), true), 
                 new PropertyColumnMapping("UtenteModifica", "UtenteModifica", typeof(String), true), 
                 new PropertyColumnMapping("Eliminato", "Eliminato", typeof(Int32), true), 

@@ -102,7 +102,7 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
         {
             new PropertyColumnMapping("DataModifica", "DataModifica", typeof(DateTime), true), 
             new PropertyColumnMapping("Eliminato", "Eliminato", typeof(Int32), true), 
-            new PropertyColumnMapping(nullable: true, propertyName: "Default", columnName: "Default", propertyType: typeof(Int32), useSelectAll: true),
+            new PropertyColumnMapping(true, "Default", "Default", typeof(Int32), true),
             new PropertyColumnMapping("FineMese", "FineMese", typeof(Int32), true), 
             new PropertyColumnMapping("Giorni", "Giorni", typeof(Int32), true), 
             new PropertyColumnMapping("Id", "Id", typeof(Int32), true), 
@@ -120,7 +120,7 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
         {
             new PropertyColumnMapping("DataModifica", "DataModifica", typeof(DateTime), true), 
             new PropertyColumnMapping("Eliminato", "Eliminato", typeof(Int32), true), 
-            new PropertyColumnMapping(nullable: true, propertyName: "Default", columnName: "Default", propertyType: typeof(Int32), useSelectAll: true),
+            new PropertyColumnMapping(true, "Default", "Default", typeof(Int32), true),
             new PropertyColumnMapping("FineMese", "FineMese", typeof(Int32), true), 
             new PropertyColumnMapping("Giorni", "Giorni", typeof(Int32), true), 
             new PropertyColumnMapping("Id", "Id", typeof(Int32), true), 

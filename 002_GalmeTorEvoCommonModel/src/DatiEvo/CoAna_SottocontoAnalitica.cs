@@ -1,7 +1,6 @@
 namespace GalmeTor.Evo.Common.Model.DatiEvo
 {
     using System;
-    using GalmeTor.Evo.Common.Model.ValneRo;
     using GalmeTor.Evo.Core.Data.Mapping;
 
     /// <summary>

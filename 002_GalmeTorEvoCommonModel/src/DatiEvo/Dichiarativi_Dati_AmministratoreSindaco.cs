@@ -5,10 +5,8 @@ using System.Dynamic;
 using System.Linq.Expressions;
 
 using GalmeTor.Evo.Common.Model.ModelUtils;
-using GS = GalmeTor.Evo.Common.Model.GbUtils.GB_ENUM.ModelEnum;
 
 using GalmeTor.Evo.Common.Model.Attributes;
-using GalmeTor.Evo.Common.Model.Custom.ComponentModel;
 
 using GalmeTor.Evo.Core.Data.Mapping;
 

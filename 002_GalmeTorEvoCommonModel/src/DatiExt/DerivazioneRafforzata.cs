@@ -1,6 +1,5 @@
 using System;
 using GalmeTor.Evo.Core.Data.Mapping;
-using GalmeTor.Evo.Core.Data.Persistence;
 
 namespace GalmeTor.Evo.Common.Model.DatiExt
 {

@@ -1,6 +1,5 @@
 using GalmeTor.Evo.Common.Model.DatiEvo;
 using GalmeTor.Evo.Common.Model.Dto;
-using GalmeTor.Evo.Core.Data.Date;
 
 namespace GalmeTor.Evo.Common.Model.DatiExt
 {

@@ -1,7 +1,6 @@
 using System;
 
 using GalmeTor.Evo.Core.Data.Mapping;
-using GalmeTor.Evo.Core.Data.Persistence;
 
 namespace GalmeTor.Evo.Common.Model.DatiExt
 {

@@ -1,6 +1,5 @@
 using System;
 using GalmeTor.Evo.Core.Data;
-using GalmeTor.Evo.Core.Data.Sql.Dapper;
 using GalmeTor.Evo.Core.Data.Mapping;
 
 

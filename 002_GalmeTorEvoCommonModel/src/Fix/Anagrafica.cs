@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using static GalmeTor.Evo.Common.Model.Anagrafica.AnagDitta.AnaDittaCompobat;
 using System.Linq;
-using GalmeTor.Evo.Common.Interfaces;
 
 namespace GalmeTor.Evo.Common.Model.Fix
 {

@@ -4,11 +4,9 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Reflection;
 using GalmeTor.Evo.Common.Model.Anagrafica;
-using GalmeTor.Evo.Common.Model.Error;
 using GalmeTor.Evo.Common.Model.Fix.AbilitazioniAnagrafica;
 using GalmeTor.Evo.Common.Model.Generiche;
 using GalmeTor.Evo.Core.Data.Mapping;
-using GalmeTor.Evo.Common.Model.Entity;
 using GalmeTor.Evo.Common.Model.Anagrafica.AnagraficaExt;
 using AbilitazioneCampiEvo = GalmeTor.Evo.Common.Model.Fix.Anagrafica_AbilitazioneCampiEvo;
 

@@ -1,6 +1,5 @@
 using GalmeTor.Evo.Common.Model.Anagrafica;
-using GalmeTor.Evo.Common.Model.GbEnum.AnagraficaEnum;
-using GalmeTor.Evo.Common.Model.Utils;
+using static GalmeTor.Evo.Common.Model.GbEnum.AnagraficaEnum;
 using System;
 using System.Collections.Generic;
 using System.Linq;

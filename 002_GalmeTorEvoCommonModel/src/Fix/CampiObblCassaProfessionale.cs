@@ -1,6 +1,5 @@
 using GalmeTor.Evo.Common.Model.Anagrafica;
-using GalmeTor.Evo.Common.Model.GbEnum.AnagraficaEnum;
-using GalmeTor.Evo.Common.Model.Utils;
+using static GalmeTor.Evo.Common.Model.GbEnum.AnagraficaEnum;
 using System.Collections.Generic;
 
 namespace GalmeTor.Evo.Common.Model.Fix

@@ -1,8 +1,7 @@
 using GalmeTor.Evo.Common.Model.Anagrafica;
 using GalmeTor.Evo.Common.Model.Anagrafica.AnagraficaExt;
-using GalmeTor.Evo.Common.Model.GbEnum.AnagraficaEnum;
+using static GalmeTor.Evo.Common.Model.GbEnum.AnagraficaEnum;
 using GalmeTor.Evo.Common.Model.GbUtils;
-using GalmeTor.Evo.Common.Model.Utils;
 using System.Collections.Generic;
 
 namespace GalmeTor.Evo.Common.Model.Fix

@@ -6,8 +6,6 @@ using System.Reflection;
 using GalmeTor.Evo.Common.Model.Anagrafica;
 using GalmeTor.Evo.Common.Model.Anagrafica.AnagraficaExt;
 using GalmeTor.Evo.Common.Model.Anagrafica.AnagraficaExt.AnagraficaSocAmm;
-using GalmeTor.Evo.Common.Model.BlackBoxDocFinLib;
-using GalmeTor.Evo.Common.Model.BlackBoxDocFinLib.Request;
 using GalmeTor.Evo.Common.Model.GbEnum;
 using GalmeTor.Evo.Common.Model.GbUtils;
 using GalmeTor.Evo.Common.Model.ModelUtils;

@@ -1,9 +1,5 @@
 using GalmeTor.Evo.Common.Model.Anagrafica.Fix;
-using GalmeTor.Evo.Common.Model.DatiEvo.Fix;
 using GalmeTor.Evo.Common.Model.Dto;
-using GalmeTor.Evo.Core.Data.Date;
-using GalmeTor.Evo.Core.Data.DbConnector.CloudProfiles;
-using GalmeTor.Evo.Core.Data.Text;
 using System.Collections.Generic;
 
 namespace GalmeTor.Evo.Common.Model.Fix

@@ -7,10 +7,8 @@ using GalmeTor.Evo.Common.Model.Anagrafica;
 using GalmeTor.Evo.Common.Model.ContDitta;
 using GalmeTor.Evo.Common.Model.GbUtils;
 using GalmeTor.Evo.Common.Model.Tab;
-using GalmeTor.Evo.Core.Config;
 using GalmeTor.Evo.Core.Data;
 using GalmeTor.Evo.Core.Data.Mapping;
-using GalmeTor.Evo.Core.Utilities;
 
 namespace GalmeTor.Evo.Common.Model.Fix
 {

@@ -1,5 +1,5 @@
 using GalmeTor.Evo.Common.Model.Anagrafica;
-using GalmeTor.Evo.Common.Model.GbEnum.AnagraficaEnum;
+using static GalmeTor.Evo.Common.Model.GbEnum.AnagraficaEnum;
 using GalmeTor.Evo.Common.Model.GbUtils;
 using System;
 using System.Collections.Generic;
@@ -7,7 +7,6 @@ using System.Linq;
 using System.Reflection;
 using GalmeTor.Evo.Common.Model.Anagrafica.AnagraficaExt.AnagraficaSocAmm;
 using GalmeTor.Evo.Common.Model.Anagrafica.AnagraficaExt;
-using Com.GalmeTor.Evo.Common.Model.LavCore;
 
 namespace GalmeTor.Evo.Common.Model.Fix
 {

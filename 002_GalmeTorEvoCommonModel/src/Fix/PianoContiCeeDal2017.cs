@@ -1,6 +1,5 @@
 using System.Data.SqlClient;
 using GalmeTor.Evo.Core.Data.Mapping;
-using GalmeTor.Evo.Common.Model.Entity;
 
 namespace GalmeTor.Evo.Common.Model.Fix
 {

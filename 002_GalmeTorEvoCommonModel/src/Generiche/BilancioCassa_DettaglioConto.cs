@@ -4,7 +4,6 @@ namespace GalmeTor.Evo.Common.Model.Generiche
 {
 	using ContDitta;
 	using GbUtils;
-	using ReportParams;
 
 	/// <summary>
 	/// Detail row of a cash balance; Data is kept as a string, not a DateTime.

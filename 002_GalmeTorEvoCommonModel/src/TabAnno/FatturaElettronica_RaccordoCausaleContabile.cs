@@ -1,5 +1,4 @@
 using GalmeTor.Evo.Core.Data;
-using GalmeTor.Evo.Core.Data.DAL;
 using GalmeTor.Evo.Core.Data.Mapping;
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using GalmeTor.Evo.Core.Data;
-using GalmeTor.Evo.Core.Data.DAL;
 using GalmeTor.Evo.Core.Data.Mapping;
 
 namespace GalmeTor.Evo.Common.Model.TabAnno

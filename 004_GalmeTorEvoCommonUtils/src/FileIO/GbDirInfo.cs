@@ -4,11 +4,6 @@ using System.Diagnostics;
 using System.Linq;
 
 namespace GalmeTor.Evo.Common.Utils.FileIO {
-    public class DirInfo {
-        public DateTime DataModifica { get; set; }
-        public string Nome { get; set; }
-    }
-
     /// <summary>
     /// Lists subfolders by parsing the text of "cmd /c dir", which depends on the console's date
     /// format.

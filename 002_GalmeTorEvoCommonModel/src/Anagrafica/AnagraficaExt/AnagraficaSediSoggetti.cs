@@ -1,5 +1,4 @@
 using GalmeTor.Evo.Common.Model.Dto;
-using GalmeTor.Evo.Core.Data.Date;
 
 namespace GalmeTor.Evo.Common.Model.Anagrafica.AnagraficaExt
 {

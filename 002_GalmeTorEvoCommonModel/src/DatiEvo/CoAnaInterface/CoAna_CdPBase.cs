@@ -1,7 +1,6 @@
 using System;
 using GalmeTor.Evo.Core.Data;
 using GalmeTor.Evo.Core.Data.Mapping;
-using GalmeTor.Evo.Core.Data.Linq;
 using GalmeTor.Evo.Common.Model;
 
 namespace GalmeTor.Evo.Common.Model.DatiEvo.CoAnaInterface

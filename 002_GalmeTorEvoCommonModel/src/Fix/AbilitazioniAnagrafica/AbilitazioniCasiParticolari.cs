@@ -1,5 +1,5 @@
 using GalmeTor.Evo.Common.Model.Anagrafica;
-using GalmeTor.Evo.Common.Model.GbEnum.AnagraficaEnum;
+using static GalmeTor.Evo.Common.Model.GbEnum.AnagraficaEnum;
 using GalmeTor.Evo.Common.Model.GbUtils;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using GalmeTor.Evo.Core.Data.Mapping;
-using GalmeTor.Evo.Core.Data.Services.Storage;
 
 namespace GalmeTor.Evo.Common.Model.Fix.Privacy
 {

@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using GalmeTor.Evo.Common.Model.Anagrafica;
-using GalmeTor.Evo.Common.Model.Anagrafica.AnagraficaExt.UserControlsExt.PrevalentStrategyAnagraficaSocAmm;
 using GalmeTor.Evo.Common.Model.GbIEnumerable;
-using GalmeTor.Evo.Common.Model.ModelException;
 using GalmeTor.Evo.Common.Model.ModelUtils;
-using GalmeTor.Evo.Common.Model.Standard;
 
 namespace GalmeTor.Evo.Common.Model.Anagrafica.AnagraficaExt.AnagraficaSocAmm
 {

@@ -1,6 +1,5 @@
 using GalmeTor.Evo.Core.Data;
 using GalmeTor.Evo.Core.Data.Mapping;
-using GalmeTor.Evo.Core.Data.Models;
 using System.Windows.Forms;
 
 namespace GalmeTor.Evo.Common.Model.Generiche.PrimaNotaXsd.PrimaNota
