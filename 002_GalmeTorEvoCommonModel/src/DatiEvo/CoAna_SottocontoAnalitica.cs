@@ -2,6 +2,7 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
 {
     using System;
     using GalmeTor.Evo.Core.Data.Mapping;
+    using GalmeTor.Evo.Common.Model.GbUtils;
 
     /// <summary>
     /// Fake class per popolare la griglia dei sottoconti di analitica

@@ -10,9 +10,9 @@ namespace GalmeTor.Evo.Common.Model.Function
     /// <summary>
     /// 
     /// </summary>
-    public class FunzioniGeneriche
+    public static class FunzioniGeneriche
     {
-        public static bool EqualsExcludingWhitespace(string a, string b)
+        public static bool EqualsExcludingWhitespace(this string a, string b)
         {
             // Every whitespace char is dropped from both sides, so "a b" equals "ab"; a null
             // argument throws.

@@ -79,5 +79,14 @@ namespace GalmeTor.Evo.Common.Model.Generiche
         public string Titolo { get; set; }
 
         #endregion
+
+        /// <summary>
+        /// CassaCompetenza of an account: 1 cash basis, 0 accrual basis.
+        /// </summary>
+        public enum flagCassaCompetenza
+        {
+            Competenza = 0,
+            Cassa = 1
+        }
     }
 }

@@ -21,6 +21,8 @@ namespace GalmeTor.Evo.Common.Model.Tab
         Mensile,
         Trimestrale,
         TrimestraleSpeciale,
-        Annuale
+        Annuale,
+        Semestrale,
+        VersamentiTrimestrali
     }
 }
