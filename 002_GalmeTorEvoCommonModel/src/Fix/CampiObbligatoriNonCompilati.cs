@@ -806,7 +806,7 @@ namespace GalmeTor.Evo.Common.Model.Fix
             var tipEs = listaAbil.Find(x => x.Campo == "TipologiaEsercizio");
             if (tipEs.AbilitatoByDate(ana) && tipEs.ObbligatorioByDate(ana) &&
                 tipEs.GetObblValueFromEnum(ana.TipologiaAnagrafica) == Obbligatorio.CasoParticolare
-                && ana.TipologiaEsercizio == TipologiaEsercizio.NonDefinito && !(ana.AnnoMax < 2017))
+                && ana.TipologiaEsercizio == TipologiaEsercizio.None && !(ana.AnnoMax < 2017))
             {
                 _res.Add(tipEs);
             }

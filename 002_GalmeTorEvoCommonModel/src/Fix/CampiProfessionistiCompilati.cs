@@ -106,7 +106,7 @@ namespace GalmeTor.Evo.Common.Model.Fix
             {
                 // Every section except INPS, one key per tab and section pair. INPS is left out
                 // here and added back below as subsections with their own descriptions.
-                var sezList = ListaCampiProfessionistiValorizzati.Where(x => !(x.CodTab == Utils.ToInt(AnagraficaEnum.Abilitazioni.CodTab.Iscrizioni) && x.CodSez == Utils.ToInt(AnagraficaEnum.Abilitazioni.CodSezIscrizioni.Inps))).Select(x => new TabSezKey(x.CodTab, x.CodSez)).GroupBy(x => x.Key).Select(x => x.Key).ToList();
+                var sezList = ListaCampiProfessionistiValorizzati.Where(x => !(x.CodTab == Utils.ToInt(AnagraficaEnum.Abilitazioni.CodTab.Iscrizioni) && x.CodSez == Utils.ToInt(AnagraficaEnum.Abilitazioni.CodSezIscrizioni.Inps))).Select(x => new TabSezKey(x.CodTab, x.CodSez)).GroupBy(x => x).Select(x => x.Key).ToList();
                 if (ListaCampiProfessionistiValorizzati.Any(x => x.CodTab == Utils.ToInt(AnagraficaEnum.Abilitazioni.CodTab.Iscrizioni) && x.CodSez == Utils.ToInt(AnagraficaEnum.Abilitazioni.CodSezIscrizioni.Inps) && ListaIvs.Contains(x.Campo)))
                 {
                     // Subsection 1 makes this key distinct from the plain INPS key and makes

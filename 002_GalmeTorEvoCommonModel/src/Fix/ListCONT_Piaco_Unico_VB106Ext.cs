@@ -4,6 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using GalmeTor.Evo.Common.Model.Anagrafica;
+using AnagraficaExt = GalmeTor.Evo.Common.Model.Anagrafica.AnagraficaExt;
 using GalmeTor.Evo.Common.Model.ContDitta;
 using GalmeTor.Evo.Common.Model.GbUtils;
 using GalmeTor.Evo.Common.Model.Tab;
@@ -85,16 +86,16 @@ namespace GalmeTor.Evo.Common.Model.Fix
 
             if (listConti.Count == 1)
             {
-                messageToShow = Utils.MessageBodyAdd(
-                    $"Impossibile modificare il regime contabile poiché in contabilità è stato movimentato il conto {Utils.MessageBoldAdd(listConti.First())} che è" +
+                messageToShow = CampiObbligatoriNonCompilati.MessageBodyAdd(
+                    $"Impossibile modificare il regime contabile poiché in contabilità è stato movimentato il conto {CampiObbligatoriNonCompilati.MessageBoldAdd(listConti.First())} che è" +
                                                      $" incompatibile con il regime contabile selezionato. Modificare le registrazioni fatte e successivamente modificare il regime contabile della ditta.");
             }
             else
             {
                 // Builds one indented bullet line per account. Example: accounts A and B give
                 // newline, "   - A", newline, "   - B", then a final newline.
-                var sContiAssieme = listConti.Aggregate(string.Empty, (s, abil) => s += $"{Environment.NewLine}   - {Utils.MessageBoldAdd(abil)}") + Environment.NewLine ;
-                messageToShow = Utils.MessageBodyAdd(
+                var sContiAssieme = listConti.Aggregate(string.Empty, (s, abil) => s += $"{Environment.NewLine}   - {CampiObbligatoriNonCompilati.MessageBoldAdd(abil)}") + Environment.NewLine ;
+                messageToShow = CampiObbligatoriNonCompilati.MessageBodyAdd(
                     $"Impossibile modificare il regime contabile poiché in contabilità sono stati movimentati i conti {sContiAssieme} che sono" +
                     $" incompatibili con il regime contabile selezionato. Modificare le registrazioni fatte e successivamente modificare il regime contabile della ditta.");
             }

@@ -339,7 +339,7 @@ namespace GalmeTor.Evo.Common.Model.Fix
 
             // Adds Iscrizioni rules whose field name is in the separate-management list, whatever
             // their section.
-            ListCampiImpresaCompilati.AddRange(this.Where(x => x.CodTab == Abilitazioni.CodTab.Iscrizioni.ToInt() && (CampiProfessionistiCompilati.ListaGestSep.Contains(x.Campo))));
+            ListCampiImpresaCompilati.AddRange(this.Where(x => x.CodTab == Abilitazioni.CodTab.Iscrizioni.ToInt() && (Fix.CampiProfessionistiCompilati.ListaGestSep.Contains(x.Campo))));
 
 
             // Keeps only the candidate rules whose field is enabled for this record type and has a
@@ -365,7 +365,7 @@ namespace GalmeTor.Evo.Common.Model.Fix
             List<Anagrafica_AbilitazioneCampiEvo> ListCampiProfessionistiCompilati = new List<Anagrafica_AbilitazioneCampiEvo>();
             ListCampiProfessionistiCompilati.AddRange(tempListAlbo);
 
-            ListCampiProfessionistiCompilati.AddRange(this.Where(x => x.CodTab == Abilitazioni.CodTab.Iscrizioni.ToInt() && (CampiProfessionistiCompilati.ListaIvs.Contains(x.Campo))));
+            ListCampiProfessionistiCompilati.AddRange(this.Where(x => x.CodTab == Abilitazioni.CodTab.Iscrizioni.ToInt() && (Fix.CampiProfessionistiCompilati.ListaIvs.Contains(x.Campo))));
 
             // For non-company records, the partners/family-collaborators section is added. The
             // filter then resolves it against family collaborators.
@@ -380,7 +380,7 @@ namespace GalmeTor.Evo.Common.Model.Fix
             {
                 ListCampiProfessionistiCompilati.AddRange(this.Where(x => x.CodTab == Abilitazioni.CodTab.Iscrizioni.ToInt() && x.CodSez == Abilitazioni.CodSezIscrizioni.AlboOrdineAppartenenza.ToInt()));
                 ListCampiProfessionistiCompilati.AddRange(this.Where(x => x.CodTab == Abilitazioni.CodTab.Iscrizioni.ToInt() && x.CodSez == Abilitazioni.CodSezIscrizioni.CassaProfessionale.ToInt()));
-                ListCampiProfessionistiCompilati.AddRange(this.Where(x => x.CodTab == Abilitazioni.CodTab.Iscrizioni.ToInt() && (CampiProfessionistiCompilati.ListaGestSep.Contains(x.Campo))));
+                ListCampiProfessionistiCompilati.AddRange(this.Where(x => x.CodTab == Abilitazioni.CodTab.Iscrizioni.ToInt() && (Fix.CampiProfessionistiCompilati.ListaGestSep.Contains(x.Campo))));
             }
 
             // A rule selected by more than one of the additions above can appear more than once in
@@ -553,7 +553,7 @@ namespace GalmeTor.Evo.Common.Model.Fix
             }
             // When mandatory fields are missing, a record already flagged complete becomes
             // CompletaOld instead of NonCompleta. This keeps the earlier completeness visible.
-            if (campNonPres.CampiNonCompilatiPresenti)
+            else if (campNonPres.CampiNonCompilatiPresenti)
             {
                 if (ana.Completa)
                     ana.CompletaNew = AnagraficaExt.CompletaNew.CompletaOld;
@@ -577,7 +577,7 @@ namespace GalmeTor.Evo.Common.Model.Fix
                 ana.CompletaNew = AnagraficaExt.CompletaNew.NonCompleta;
             }
             // The evaluation must belong to the same record. It is not recomputed here.
-            if (campiPres.CampiNonCompilatiPresenti)
+            else if (campiPres.CampiNonCompilatiPresenti)
             {
                 if (ana.Completa)
                     ana.CompletaNew = AnagraficaExt.CompletaNew.CompletaOld;

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Runtime.Serialization;
 using GalmeTor.Evo.Core.Data.Mapping;
 using GalmeTor.Evo.Common.Model.Anagrafica;
+using AnagraficaExt = GalmeTor.Evo.Common.Model.Anagrafica.AnagraficaExt;
 
 namespace GalmeTor.Evo.Common.Model.Tab
 {

@@ -7,6 +7,7 @@ namespace GalmeTor.Evo.Common.Model.Tab
 
     using GalmeTor.Evo.Core.Data.Mapping;
     using GalmeTor.Evo.Common.Model.Anagrafica;
+    using AnagraficaExt = GalmeTor.Evo.Common.Model.Anagrafica.AnagraficaExt;
 
     /// <summary>
     /// Fiscal regime row; the Raccordo fields hold ';'-separated codes linking it to accounting and

@@ -1,4 +1,5 @@
 using GalmeTor.Evo.Common.Model.Anagrafica;
+using AnagraficaExt = GalmeTor.Evo.Common.Model.Anagrafica.AnagraficaExt;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -27,7 +27,7 @@ namespace GalmeTor.Evo.Common.Model.Dto.CoordinateBancarie
                 if (!CodiceIbanCorretto && MotivoIbanNonValido == MotivoIbanNonValido.IbanSbagliato)
                     return _messaggioIbanNonCorretto;
 
-                else if (!CodiceIbanCorretto && MotivoIbanNonValido == MotivoIbanNonValido.IbanSbagliato)
+                else if (!CodiceIbanCorretto && MotivoIbanNonValido == MotivoIbanNonValido.IbanVuoto)
                     return _messaggioIbanVuoto;
 
                 else return _messaggioIbanCorretto;
