@@ -1,7 +1,6 @@
 using GalmeTor.Evo.Common.Model.GbUtils;
 using System;
 using System.Collections.Generic;
-using static GalmeTor.Evo.Common.Model.Anagrafica.AnagDitta.AnaDittaCompobat;
 using System.Linq;
 
 namespace GalmeTor.Evo.Common.Model.Fix
