@@ -1457,7 +1457,7 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica {
         private int GetDateTimeHashCodeFromString(string str1)
         {
             DateTime date = new DateTime();
-            if (string.IsNullOrEmpty(this.Iscr_Albo_Del) || !DateTime.TryParse(str1, out date))
+            if (string.IsNullOrEmpty(str1) || !DateTime.TryParse(str1, out date))
             {
                 return 0;
             }

@@ -1,6 +1,7 @@
 using System;
 using GalmeTor.Evo.Core.Data.Mapping;
 using GalmeTor.Evo.Common.Model.ModelUtils;
+using GalmeTor.Evo.Common.Model.GbUtils;
 
 namespace GalmeTor.Evo.Common.Model.Anagrafica
 {

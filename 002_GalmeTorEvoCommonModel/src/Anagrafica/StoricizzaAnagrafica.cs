@@ -207,7 +207,7 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica
 
         /// <summary>
         /// Aligns the fiscal-year dates of the new version (anaExt) and of the version being closed
-        /// (subAna) to their AnnoMax. Years up to 2015 have the fiscal year cleared. Types None and
+        /// (subAna) to their AnnoMax. Years up to 2015 have the fiscal year cleared. Types NonAssegnabile and
         /// PfPrivato are left as they are, and so are versions with the same AnnoMax.
         /// </summary>
         public void ValorizzaEsercizio(AnagraficaDittaExt anaExt, int subAna)
@@ -218,7 +218,7 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica
             }
             else
             {
-                if (anaExt.TipologiaAnagrafica == TipologiaAnagrafica.None || anaExt.TipologiaAnagrafica == TipologiaAnagrafica.PfPrivato)
+                if (anaExt.TipologiaAnagrafica == TipologiaAnagrafica.NonAssegnabile || anaExt.TipologiaAnagrafica == TipologiaAnagrafica.PfPrivato)
                 {
                     return;
                 }
@@ -641,25 +641,25 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica
         {
             AnagraficaDittaExt aNew = _listaAnagrafiche.FirstOrDefault(x => x.Sub == subNew);
 
-            List<AnagraficaSocAmm.Anagrafica_Soci> listaSoci = aNew.ListAltri_SoggettiStrategy.ListSoci.Where(x => x.Sub == subAna).OrderBy(x => x.Id).ToList<AnagraficaSocAmm.Anagrafica_Soci>();
+            List<AnagraficaExt.AnagraficaSocAmm.Anagrafica_Soci> listaSoci = aNew.ListAltri_SoggettiStrategy.ListSoci.Where(x => x.Sub == subAna).OrderBy(x => x.Id).ToList<AnagraficaExt.AnagraficaSocAmm.Anagrafica_Soci>();
             if (listaSoci.Any())
             {
                 listaSoci.ForEach(x => x.Sub = subNew);
             }
 
-            List<AnagraficaSocAmm.Anagrafica_Amministratori> listaAmministratori = aNew.ListAltri_SoggettiStrategy.ListAmministratori.Where(x => x.Sub == subAna).OrderBy(x => x.Id).ToList<AnagraficaSocAmm.Anagrafica_Amministratori>();
+            List<AnagraficaExt.AnagraficaSocAmm.Anagrafica_Amministratori> listaAmministratori = aNew.ListAltri_SoggettiStrategy.ListAmministratori.Where(x => x.Sub == subAna).OrderBy(x => x.Id).ToList<AnagraficaExt.AnagraficaSocAmm.Anagrafica_Amministratori>();
             if (listaAmministratori.Any())
             {
                 listaAmministratori.ForEach(x => x.Sub = subNew);
             }
 
-            List<AnagraficaSocAmm.Anagrafica_Sindaci> listaSindaci = aNew.ListAltri_SoggettiStrategy.ListSindaci.Where(x => x.Sub == subAna).OrderBy(x => x.Id).ToList<AnagraficaSocAmm.Anagrafica_Sindaci>();
+            List<AnagraficaExt.AnagraficaSocAmm.Anagrafica_Sindaci> listaSindaci = aNew.ListAltri_SoggettiStrategy.ListSindaci.Where(x => x.Sub == subAna).OrderBy(x => x.Id).ToList<AnagraficaExt.AnagraficaSocAmm.Anagrafica_Sindaci>();
             if (listaSindaci.Any())
             {
                 listaSindaci.ForEach(x => x.Sub = subNew);
             }
 
-            List<AnagraficaSocAmm.Anagrafica_CollaboratoriFamiliari> listaCollaboratori = aNew.ListAltri_SoggettiStrategy.ListCollaboratoriFamiliari.Where(x => x.Sub == subAna).OrderBy(x => x.Id).ToList<AnagraficaSocAmm.Anagrafica_CollaboratoriFamiliari>();
+            List<AnagraficaExt.AnagraficaSocAmm.Anagrafica_CollaboratoriFamiliari> listaCollaboratori = aNew.ListAltri_SoggettiStrategy.ListCollaboratoriFamiliari.Where(x => x.Sub == subAna).OrderBy(x => x.Id).ToList<AnagraficaExt.AnagraficaSocAmm.Anagrafica_CollaboratoriFamiliari>();
             if (listaCollaboratori.Any())
             {
                 listaCollaboratori.ForEach(x => x.Sub = subNew);

@@ -144,7 +144,7 @@ namespace GalmeTor.Evo.Common.Model.Com
         public List<Utenti_DitteNasc> GetListaUtenti_DitteNascSuNuovaAnagrafica(AnagraficaDittaFlat anaFlat)
         {
             List<Utenti_DitteNasc> ret = new List<Utenti_DitteNasc>();
-            foreach (var controllare in ToList().Where(x => x.Tipo != (int)EnumTipoUtente.Admin && !(string.Equals(x.UserName, _username, System.StringComparison.CurrentCultureIgnoreCase))))
+            foreach (var controllare in this.ToList().Where(x => x.Tipo != (int)EnumTipoUtente.Admin && !(string.Equals(x.UserName, _username, System.StringComparison.CurrentCultureIgnoreCase))))
             {
                 var listaUtentiControllare = ListaUtenti_DitteNasc.Where(x => x.UserName.Equals(controllare.UserName, System.StringComparison.CurrentCultureIgnoreCase)).ToList();
                 if (listaUtentiControllare.Any(x => x.CodDitta != anaFlat.CodDitta))

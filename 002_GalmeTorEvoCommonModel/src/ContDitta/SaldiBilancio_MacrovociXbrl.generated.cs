@@ -43,7 +43,7 @@ namespace GalmeTor.Evo.Common.Model.ContDitta {
 	        {
 		        // TryParse falls back to ContiOrdine for a null or unknown Tab. It also accepts a
 		        // numeric string such as "2".
-		        Enum.TryParse(Tab, out _tabEnum);
+		        System.Enum.TryParse(Tab, out _tabEnum);
 		        return _tabEnum;
 	        }
 	        set
