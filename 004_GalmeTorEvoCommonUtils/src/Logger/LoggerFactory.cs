@@ -21,7 +21,7 @@ namespace GalmeTor.Evo.Common.Utils.Logger
             // Lazy creation with no locking, so concurrent first calls may each build a logger.
             if (_Instance == null)
             {
-                _Instance = new LogServiceTracerX();
+                _Instance = new LogService();
             }
 
             return _Instance;
