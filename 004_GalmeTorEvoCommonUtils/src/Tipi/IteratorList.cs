@@ -193,7 +193,7 @@ namespace GalmeTor.Evo.Common.Utils.Tipi
 
                 if (salvataggioPrecedente != null && CurrentItem == null)
                 {
-                    RemoveAt(CurrentIndex);
+                    ListaStatoPrecedente.RemoveAt(CurrentIndex);
                 }
 
             }
@@ -249,7 +249,7 @@ namespace GalmeTor.Evo.Common.Utils.Tipi
 
                     var newItem = new T();
                     CopyPropertiesIteratorListSaveItem(salvataggioPrecedente, newItem);
-                    ListaStatoPrecedente.Add(newItem);
+                    Add(newItem);
                     
                     
                 }
@@ -501,7 +501,7 @@ namespace GalmeTor.Evo.Common.Utils.Tipi
             {
                 var args = new CancelEventArgs();
                 BeforeSave(this, args);
-                return args.Cancel;
+                return args.Cancel == false;
             }
             return true;
         }
@@ -570,7 +570,7 @@ namespace GalmeTor.Evo.Common.Utils.Tipi
             {
                 var args = new CancelEventArgs();
                 BeforeUndoItem(this, args);
-                return args.Cancel;
+                return args.Cancel == false;
             }
             return true;
         }

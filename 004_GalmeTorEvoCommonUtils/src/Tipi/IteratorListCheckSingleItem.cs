@@ -68,13 +68,12 @@ namespace GalmeTor.Evo.Common.Utils.Tipi
             if (!IsNewItem)
                 return;
 
-            // RemoveAt runs before the flag is cleared. Because of the IsNewItem guard above,
-            // _isNewItem is always true here, so the branch that moves the cursor afterwards is
-            // never reached.
+            // RemoveAt runs before the flag is cleared; the cursor, left past the end, then moves
+            // back onto an existing item.
             RemoveAt(CurrentIndex);
             if (_isNewItem)
                 _isNewItem = false;
-            else if (this.Any())
+            if (this.Any())
             {
                 if (Bof() && !Eof())
                     NextItem();

@@ -114,10 +114,12 @@ namespace GalmeTor.Evo.Common.Utils.Tipi.GbReminderNameSpace.Implementation.Coll
 
 
         /// <summary>
-        /// ClearItems goes to Clear, so clearing through the base collection is recorded too.
+        /// ClearItems goes to Clear, so clearing through the base collection is recorded too;
+        /// the clear that Clear itself runs reaches the base collection.
         /// </summary>
         protected override void ClearItems() {
-            Clear();
+            if (!Collecting || _actionLoading) base.ClearItems();
+            else Clear();
         }
 
         protected override void InsertItem(int index, T item) {
