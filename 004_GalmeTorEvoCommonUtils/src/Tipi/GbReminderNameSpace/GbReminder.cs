@@ -21,7 +21,12 @@ namespace GalmeTor.Evo.Common.Utils.Tipi.GbReminderNameSpace {
         /// </summary>
         public virtual IteratorListLightNoTypeCostraint<IGbReminderAction> Actions { get; set; } = new IteratorListLightNoTypeCostraint<IGbReminderAction>();
 
+        /// <summary>
+        /// The subordinates returned by AttachList are attached here, so they must already exist
+        /// when the derived constructor body has not run yet (field or property initializers).
+        /// </summary>
         protected GbReminder() {
+            AttachSubordinateGbReminder(AttachList());
         }
 
         /// <summary>
@@ -164,11 +169,13 @@ namespace GalmeTor.Evo.Common.Utils.Tipi.GbReminderNameSpace {
         /// </summary>
         public void DeletePreviuosOperations() {
             if (Actions.Any()) {
-                // The loop stops at i > 0, so entry 0 and the current entry are both kept.
-                for (int i = Actions.CurrentIndex - 1; i > 0; i--) {
+                // Entries from the one before the current down to entry 0 are disposed and
+                // removed; the current entry then becomes the first.
+                for (int i = Actions.CurrentIndex - 1; i >= 0; i--) {
                     Actions[i].Dispose();
                     Actions.RemoveAt(i);
                 }
+                Actions.SetIndexSuppressEvents(0);
             }
         }
         /// <summary>

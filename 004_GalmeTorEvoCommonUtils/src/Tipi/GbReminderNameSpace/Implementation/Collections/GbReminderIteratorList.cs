@@ -174,13 +174,9 @@ namespace GalmeTor.Evo.Common.Utils.Tipi.GbReminderNameSpace.Implementation.Coll
                 base.RemoveItem(index);
             } else {
                 if (Collecting) {
-                    _actionLoading = true;
-
-                    // With the flag set, this RemoveAt call takes the direct branch, so RemoveItem
-                    // is not recorded.
+                    // RemoveAt records the removal as an action, so RemoveItem is undone like
+                    // RemoveAt.
                     RemoveAt(index);
-
-                    _actionLoading = false;
                 }
             }
         }

@@ -101,13 +101,8 @@ namespace GalmeTor.Evo.Common.Utils.Tipi.GbReminderNameSpace.Implementation.Coll
                 base.RemoveItem(index);
             } else {
                 if (Collecting) {
-                    _actionLoading = true;
-
-                    // The flag is set, so RemoveAt takes the direct branch and this removal is not
-                    // recorded.
+                    // RemoveAt records the removal in the shared history.
                     RemoveAt(index);
-
-                    _actionLoading = false;
                 }
             }
         }
