@@ -18,7 +18,8 @@ namespace GalmeTor.Evo.Common.Utils.Attribute
     }
 
     /// <summary>
-    /// The method of GbInstanceComparer that still evaluates a property marked with GbEqualsSkipPropertyAttribute.
+    /// The method of GbInstanceComparer that leaves out a property marked with GbEqualsSkipPropertyAttribute:
+    /// Equals (GbEquals, GbEqualsV1) or HashCode (GbGetHashCode, GbGetHashCodeV1); the other still uses it.
     /// </summary>
     public enum MethodToSkip
     {
@@ -27,7 +28,7 @@ namespace GalmeTor.Evo.Common.Utils.Attribute
     }
 
     /// <summary>
-    /// Marks a property that GbInstanceComparer leaves out of one of its methods.
+    /// Marks a property that GbInstanceComparer leaves out of the method named by MethodEvaluation.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property, AllowMultiple = false)]
     public class GbEqualsSkipPropertyAttribute : System.Attribute
