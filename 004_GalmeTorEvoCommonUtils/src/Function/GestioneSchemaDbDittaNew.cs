@@ -81,12 +81,12 @@ namespace GalmeTor.Evo.Common.Utils.Function
 			{
 				switch(DittaDbTypes)
 				{
-					case DittaDbTypes.GbCont:
+					case DittaDbTypes.GB_CONTDITTA:
 						return "Gb_Cont";
-					case DittaDbTypes.GbDatiEvo:
+					case DittaDbTypes.GB_DATIEVO:
 						return "Gb_DatiEvo";
-					case DittaDbTypes.GbDatiExt:
-						return "Gb_DatiEvo";
+					case DittaDbTypes.GB_DATIEXT:
+						return "Gb_DatiExt";
 					default:
 						return null;
 				}
@@ -274,13 +274,13 @@ namespace GalmeTor.Evo.Common.Utils.Function
 		{
 			switch(db)
 			{
-				case DittaDbTypes.GbCont:
+				case DittaDbTypes.GB_CONTDITTA:
 					_aggiornaDatabase = new AggiornaContDitta();
 					break;
-				case DittaDbTypes.GbDatiEvo:
+				case DittaDbTypes.GB_DATIEVO:
 					_aggiornaDatabase = new AggiornaDatiEvo();
 					break;
-				case DittaDbTypes.GbDatiExt:
+				case DittaDbTypes.GB_DATIEXT:
 					_aggiornaDatabase = new AggiornaDatiExt();
 					break;
 			}
@@ -390,9 +390,9 @@ namespace GalmeTor.Evo.Common.Utils.Function
 		public UltimiAggiornamentiDittaExt(string codDitta, string pathGb, string accessSql, string userName, string licenza, UltimiAggiornamentiDatabaseDitta ultimiAggDb)
 		{
 			_ultimiAggiornamentiDb = ultimiAggDb;
-			UltimoAggiornamentoDatiExt = new UltimoAggiornamentoExt(codDitta, pathGb, accessSql, userName, licenza, DittaDbTypes.GbDatiExt, _ultimiAggiornamentiDb.UltimoAggiornamentoDatiExt);
-			UltimoAggiornamentoDatiEvo = new UltimoAggiornamentoExt(codDitta, pathGb, accessSql, userName, licenza, DittaDbTypes.GbDatiEvo, _ultimiAggiornamentiDb.UltimoAggiornamentoDatiEvo);
-			UltimoAggiornamentoContExt = new UltimoAggiornamentoExt(codDitta, pathGb, accessSql, userName, licenza, DittaDbTypes.GbCont, _ultimiAggiornamentiDb.UltimoAggiornamentoContDitta);
+			UltimoAggiornamentoDatiExt = new UltimoAggiornamentoExt(codDitta, pathGb, accessSql, userName, licenza, DittaDbTypes.GB_DATIEXT, _ultimiAggiornamentiDb.UltimoAggiornamentoDatiExt);
+			UltimoAggiornamentoDatiEvo = new UltimoAggiornamentoExt(codDitta, pathGb, accessSql, userName, licenza, DittaDbTypes.GB_DATIEVO, _ultimiAggiornamentiDb.UltimoAggiornamentoDatiEvo);
+			UltimoAggiornamentoContExt = new UltimoAggiornamentoExt(codDitta, pathGb, accessSql, userName, licenza, DittaDbTypes.GB_CONTDITTA, _ultimiAggiornamentiDb.UltimoAggiornamentoContDitta);
 		}
 
 		public UltimoAggiornamentoExt UltimoAggiornamentoDatiExt { get; set; }
