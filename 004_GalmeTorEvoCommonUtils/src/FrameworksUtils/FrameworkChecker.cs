@@ -147,6 +147,9 @@ namespace GalmeTor.Evo.Common.Utils.FrameworksUtils
 			} else if(frameworks == Frameworks.v45)
 			{
 				return 378389;
+			} else if(frameworks > Frameworks.v461)
+			{
+				return frameworks == Frameworks.v472 ? 461808 : frameworks == Frameworks.v471 ? 461308 : frameworks == Frameworks.v47 ? 460798 : 394802;
 			} else return 0;
 		}
 
