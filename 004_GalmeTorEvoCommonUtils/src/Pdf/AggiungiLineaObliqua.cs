@@ -63,7 +63,8 @@ namespace GalmeTor.Evo.Common.Utils.Pdf {
             float highestBaseLine = 1000;
             try {
                 using (PdfReader reader = new PdfReader(NomeFilePdf)) {
-                    using (PdfStamper stamper = new PdfStamper(reader, new FileStream(path, FileMode.Create, FileAccess.Write))) {
+                    using (FileStream output = new FileStream(path, FileMode.Create, FileAccess.Write))
+                    using (PdfStamper stamper = new PdfStamper(reader, output)) {
                         for (int pag = 1; pag <= reader.NumberOfPages; pag++)
                         {
                             // Only the last page is examined and stamped. Earlier pages are copied
