@@ -271,8 +271,9 @@ namespace GalmeTor.Evo.Common.Utils.Function
             const string GS_DIR_915 = @"c:\GB\prog\gs9.15\bin\";
             const string GS_DIR = @"c:\GB\prog\gs\bin\";
             // The fallback folder is relative to pathGB, used when the fixed 9.15 folder has no
-            // executable.
-            string GS_DIR_EPT = Path.Combine(pathGB, @"prog\gs9.15\bin\");
+            // executable. No trailing separator: Mono does not turn a trailing backslash of the
+            // working directory into a slash, and the process then fails to start there.
+            string GS_DIR_EPT = Path.Combine(pathGB, @"prog\gs9.15\bin");
 
             try
             {
