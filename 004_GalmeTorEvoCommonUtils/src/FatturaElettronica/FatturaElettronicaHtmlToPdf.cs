@@ -203,7 +203,7 @@ namespace GalmeTor.Evo.Common.Utils.FatturaElettronica
             System.Xml.XmlElement root = doc.DocumentElement;
             // Uses the last '/' segment of schemaLocation, or of the root namespace when it is
             // absent. That segment must start with 'v'.
-            string schemaLocation = root?.SelectSingleNode("//@*[local-name()='schemaLocation']")?.ToString();
+            string schemaLocation = root?.SelectSingleNode("//@*[local-name()='schemaLocation']")?.Value;
             if (string.IsNullOrEmpty(schemaLocation))
             {
                 schemaLocation = root.NamespaceURI.ToString();
