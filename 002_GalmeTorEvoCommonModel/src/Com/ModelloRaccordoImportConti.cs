@@ -110,7 +110,7 @@ namespace GalmeTor.Evo.Common.Model.Com
                 return;
 
             if (ContiUtente.Any(c => c.Equals(pCodiceContoUtente, StringComparison.InvariantCultureIgnoreCase)))
-                ContiUtente.Remove(pCodiceContoUtente);
+                ContiUtente.RemoveAll(c => c.Equals(pCodiceContoUtente, StringComparison.InvariantCultureIgnoreCase));
             if (ContiUtente == null || ContiUtente.Count == 0)
                 _CodiciContoAggregati = string.Empty;
             else
