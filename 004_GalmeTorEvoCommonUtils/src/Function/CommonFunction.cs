@@ -104,7 +104,7 @@ namespace GalmeTor.Evo.Common.Utils.Function
         /// <summary>
         /// Starts the company-database check program (Prog\CtrlDataBase.exe under pathGb) for the
         /// databases listed in db ("GB_CONTDITTA;"...) and, when tabelle is not empty, only those
-        /// tables; waits for it to end.
+        /// tables; waits for it to end and throws when it ends with an error code.
         /// </summary>
         public static void LanciaControlloDataBase(string pathGb, string accessSql, string codDitta, string db, string tabelle, string userName, string licenza)
         {
@@ -116,6 +116,8 @@ namespace GalmeTor.Evo.Common.Utils.Function
                 process.StartInfo.CreateNoWindow = true;
                 process.Start();
                 process.WaitForExit();
+                if (process.ExitCode != 0)
+                    throw new InvalidOperationException(string.Format("Controllo database terminato con codice {0}", process.ExitCode));
             }
         }
 

@@ -294,12 +294,14 @@ namespace GalmeTor.Evo.Common.Utils.Function
 
 		public void Aggiorna()
 		{
-			_aggiornaDatabase.Aggiorna(_codDitta, _pathGb, _accessSql, _userName, _licenza);
+			if(!_aggiornaDatabase.Aggiorna(_codDitta, _pathGb, _accessSql, _userName, _licenza))
+				throw new InvalidOperationException("Aggiornamento del database non riuscito, ditta " + _codDitta);
 		}
 
 		public void AggiornaSoloTabelleNecessarieNascosto(string tabelle)
 		{
-			_aggiornaDatabase.AggiornaSoloTabelleNecessarieNascosto(_codDitta, _pathGb, _accessSql, _userName, _licenza, tabelle);
+			if(!_aggiornaDatabase.AggiornaSoloTabelleNecessarieNascosto(_codDitta, _pathGb, _accessSql, _userName, _licenza, tabelle))
+				throw new InvalidOperationException("Aggiornamento del database non riuscito, ditta " + _codDitta);
 		}
 	}
 

@@ -83,5 +83,18 @@ namespace GalmeTor.Evo.Common.Tests.Utils
             Assert.False(evo.Aggiorna().AggiornamentoNecessario);
             Assert.Single(Controlli());
         }
+
+        [Fact]
+        public void Aggiorna_IsNotDoneWhenTheCheckProgramCannotRun()
+        {
+            File.Delete(Path.Combine(_pathGb, "Prog", "CtrlDataBase.exe"));
+            var evo = new UltimoAggiornamentoExt("001", _pathGb, "A", "mario", "LIC", DittaDbTypes.GB_DATIEVO, Ultimo());
+
+            var risposta = evo.Aggiorna();
+
+            Assert.True(risposta.AggiornamentoNecessario);
+            Assert.False(risposta.AggiornamentoEffettuato);
+            Assert.False(risposta.IsAggiornato());
+        }
     }
 }
