@@ -28,8 +28,9 @@ namespace GalmeTor.Evo.Common.Tests.Utils
             try
             {
                 LoggerFactory.INSTANCE.InizializzaLogGb(dir, "mario", "IVA", "001", 30000, 2024);
-                LoggerFactory.INSTANCE.LogService.Info("avvio");
-                LoggerFactory.INSTANCE.LogService.Error("guasto");
+                var log = LoggerFactory.INSTANCE.LogService;
+                log.Info("avvio");
+                log.Error("guasto");
 
                 string file = Assert.Single(Directory.GetFiles(dir));
                 Assert.Equal("IVA_30000_2024_001_mario.log", Path.GetFileName(file));
@@ -39,6 +40,7 @@ namespace GalmeTor.Evo.Common.Tests.Utils
             }
             finally
             {
+                UtilsTestLog.Ripristina();
                 Directory.Delete(dir, true);
             }
         }

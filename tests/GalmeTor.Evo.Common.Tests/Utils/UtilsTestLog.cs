@@ -14,7 +14,12 @@ namespace GalmeTor.Evo.Common.Tests.Utils
         internal static void Inizializza()
         {
             if (LoggerFactory.INSTANCE.LogService == null)
-                LoggerFactory.INSTANCE.InizializzaLogGb(Folder, "test", "TEST", "000", 1, 2024);
+                Ripristina();
+        }
+
+        internal static void Ripristina()
+        {
+            LoggerFactory.INSTANCE.InizializzaLogGb(Folder, "test", "TEST", "000", 1, 2024);
         }
     }
 }
