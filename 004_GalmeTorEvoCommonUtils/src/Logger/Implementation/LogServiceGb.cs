@@ -15,6 +15,7 @@ namespace GalmeTor.Evo.Common.Utils.Logger.Implementation
     /// </summary>
     public class LogServiceGb
     {
+        private static readonly object repositoryLock = new object();
         private readonly ILog log;
 
         public string LogFilePath { get; }
@@ -24,24 +25,29 @@ namespace GalmeTor.Evo.Common.Utils.Logger.Implementation
             LogFilePath = Path.Combine(path, string.Format("{0}_{1}_{2}_{3}_{4}.log", descBreveApp, idApp, annoGb, codDitta, username));
 
             string repositoryName = "LogServiceGb:" + LogFilePath;
-            ILoggerRepository repository = LogManager.GetAllRepositories().FirstOrDefault(r => r.Name == repositoryName);
-            if (repository == null)
+            lock (repositoryLock)
             {
-                repository = LogManager.CreateRepository(repositoryName);
-                var layout = new PatternLayout("%date [%thread] %-5level " + username + " - %message%newline");
-                layout.ActivateOptions();
-                var appender = new FileAppender
-                {
-                    File = LogFilePath,
-                    AppendToFile = true,
-                    LockingModel = new FileAppender.MinimalLock(),
-                    Layout = layout
-                };
-                appender.ActivateOptions();
-                BasicConfigurator.Configure(repository, appender);
+                if (!LogManager.GetAllRepositories().Any(r => r.Name == repositoryName))
+                    ConfiguraRepository(repositoryName, username);
             }
 
             log = LogManager.GetLogger(repositoryName, descBreveApp ?? "Gb");
+        }
+
+        private void ConfiguraRepository(string repositoryName, string username)
+        {
+            ILoggerRepository repository = LogManager.CreateRepository(repositoryName);
+            var layout = new PatternLayout("%date [%thread] %-5level " + username + " - %message%newline");
+            layout.ActivateOptions();
+            var appender = new FileAppender
+            {
+                File = LogFilePath,
+                AppendToFile = true,
+                LockingModel = new FileAppender.MinimalLock(),
+                Layout = layout
+            };
+            appender.ActivateOptions();
+            BasicConfigurator.Configure(repository, appender);
         }
 
         public void Info(string message)
