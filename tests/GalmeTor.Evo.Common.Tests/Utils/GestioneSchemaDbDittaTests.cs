@@ -23,6 +23,9 @@ namespace GalmeTor.Evo.Common.Tests.Utils
         public GestioneSchemaDbDittaTests()
         {
             Thread.CurrentThread.CurrentCulture = new CultureInfo("it-IT");
+            string standIn = Environment.GetEnvironmentVariable("PATH").Split(Path.PathSeparator)
+                .Select(d => Path.Combine(d, "CtrlDataBase.exe")).FirstOrDefault(File.Exists)
+                ?? throw new InvalidOperationException("stubs/bin (CtrlDataBase.exe) must be on PATH");
             _dirDitta = Path.Combine(_pathGb, "App", "Ditte", "001");
             Directory.CreateDirectory(_dirDitta);
             File.WriteAllText(Path.Combine(_dirDitta, "Gb_Cont.mdb"), "");
@@ -35,8 +38,6 @@ namespace GalmeTor.Evo.Common.Tests.Utils
 
             string prog = Path.Combine(_pathGb, "Prog");
             Directory.CreateDirectory(prog);
-            string standIn = Environment.GetEnvironmentVariable("PATH").Split(Path.PathSeparator)
-                .Select(d => Path.Combine(d, "CtrlDataBase.exe")).First(File.Exists);
             File.Copy(standIn, Path.Combine(prog, "CtrlDataBase.exe"));
         }
 

@@ -23,26 +23,22 @@ namespace GalmeTor.Evo.Common.Tests.Utils
         [Fact]
         public void InizializzaLogGb_WritesAPerApplicationFileUnderThePath()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "LogGb_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
+            string marker = Guid.NewGuid().ToString("N");
             try
             {
-                LoggerFactory.INSTANCE.InizializzaLogGb(dir, "mario", "IVA", "001", 30000, 2024);
+                LoggerFactory.INSTANCE.InizializzaLogGb(UtilsTestLog.Folder, "mario", "IVA", "001", 30000, 2024);
                 var log = LoggerFactory.INSTANCE.LogService;
-                log.Info("avvio");
-                log.Error("guasto");
-
-                string file = Assert.Single(Directory.GetFiles(dir));
-                Assert.Equal("IVA_30000_2024_001_mario.log", Path.GetFileName(file));
-                string text = File.ReadAllText(file);
-                Assert.Contains("INFO  mario - avvio", text);
-                Assert.Contains("ERROR mario - guasto", text);
+                log.Info("avvio " + marker);
+                log.Error("guasto " + marker);
             }
             finally
             {
                 UtilsTestLog.Ripristina();
-                Directory.Delete(dir, true);
             }
+
+            string text = File.ReadAllText(Path.Combine(UtilsTestLog.Folder, "IVA_30000_2024_001_mario.log"));
+            Assert.Contains("INFO  mario - avvio " + marker, text);
+            Assert.Contains("ERROR mario - guasto " + marker, text);
         }
     }
 }
