@@ -1,6 +1,5 @@
 // Stand-in for the LovePdf SDK client (LovePdf.Core.LovePdfApi): the remote PDF web service can't be
 // reached, so the tasks it creates do the work locally through PDFsharp. Only the members the project calls.
-using System;
 using LovePdf.Model.Task;
 using PdfSharp.Fonts;
 using PdfSharp.Snippets.Font;
@@ -12,12 +11,10 @@ namespace LovePdf.Core
         private static readonly object FontLock = new object();
 
         /// <summary>
-        /// The keys identify the project at the service; here they are only kept, nothing is sent.
+        /// The keys identify the project at the remote service; nothing is sent here, so they are not used.
         /// </summary>
         public LovePdfApi(string publicKey, string privateKey)
         {
-            PublicKey = publicKey;
-            PrivateKey = privateKey;
             // PDFsharp finds no fonts on Linux by itself: its failsafe resolver supplies embedded ones.
             lock (FontLock)
             {
@@ -25,10 +22,6 @@ namespace LovePdf.Core
                     GlobalFontSettings.FontResolver = new FailsafeFontResolver();
             }
         }
-
-        public string PublicKey { get; }
-
-        public string PrivateKey { get; }
 
         public T CreateTask<T>() where T : LovePdfTask, new()
         {

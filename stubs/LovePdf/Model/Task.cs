@@ -1,4 +1,4 @@
-// Stand-in for the LovePdf SDK's tasks (see LovePdfApi.cs): each task keeps the files added, Process does
+// Stand-in for the LovePdf SDK's tasks (see Core/LovePdfApi.cs): each task keeps the files added, Process does
 // the job locally with PDFsharp, DownloadFile writes the result into the destination folder.
 using System;
 using System.Collections.Generic;
@@ -97,12 +97,14 @@ namespace LovePdf.Model.Task
 
     public class WaterMarkTask : LovePdfTask
     {
+        private const int FontSize = 14;
+
         public void Process(WaterMarkParams parameters)
         {
             Process(parameters, () =>
             {
                 var document = OpenForModify(Files[0]);
-                var font = new XFont("Helvetica", parameters.FontSize);
+                var font = new XFont("Helvetica", FontSize);
                 var brush = new XSolidBrush(XColor.FromArgb(128, 0, 0, 0));
                 foreach (var page in document.Pages)
                 {

@@ -1,4 +1,4 @@
-// Stand-in for the LovePdf SDK's task parameters (see LovePdfApi.cs): only the members the project sets.
+// Stand-in for the LovePdf SDK's task parameters (see Core/LovePdfApi.cs): only the members the project sets.
 using LovePdf.Model.Enums;
 
 namespace LovePdf.Model.TaskParams
@@ -40,7 +40,5 @@ namespace LovePdf.Model.TaskParams
         }
 
         public WatermarkModeText Mode { get; }
-
-        public int FontSize { get; set; } = 14;
     }
 }
