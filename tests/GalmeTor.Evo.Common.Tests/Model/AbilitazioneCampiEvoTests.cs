@@ -200,5 +200,89 @@ namespace GalmeTor.Evo.Common.Tests.Model
             tabella.ValorizzaCompletaNew(tabella.GetCampiNonCompilati(nonAssegnabile), nonAssegnabile);
             Assert.Equal(CompletaNew.NonCompleta, nonAssegnabile.CompletaNew);
         }
+
+        [Fact]
+        public void PartitaIvaAbilitataFindsDataTiedToTheVatNumber()
+        {
+            var tabella = Tabella(
+                Regola("RegCont", 2, 1, Abilitazione.Abilitato, Obbligatorio.NonObbligatorio, "Regime contabile", "Dati fiscali", "Contabilità", modulo: 2),
+                Regola("Numero", 3, 4, Abilitazione.Abilitato, Obbligatorio.NonObbligatorio, "Numero albo", "Iscrizioni", "Albo", modulo: 2),
+                Regola("StatoCiv", 2, 1, Abilitazione.Abilitato, Obbligatorio.NonObbligatorio, modulo: 1));
+            var ditta = Ditta(TipologiaAnagrafica.PfPiva);
+            ditta.PIVA = "01234567897";
+            ditta.StatoCiv = "2";
+
+            var vuota = tabella.PartitaIvaAbilitata(ditta);
+            Assert.False(vuota.Abilitata);
+            Assert.Equal("", vuota.GetMessaggioSezionPivaValorizzate);
+            Assert.True(vuota.PartitaIvaCorretta);
+
+            ditta.ListCodAttDitte.Add(new CodAttDitteExt { CodAtt = "691100", RegCont = 1 });
+            ditta.ListOrdineAppartenenza.Add(new Anagrafica_OrdineAppartenenza { Numero = "123" });
+            var piena = tabella.PartitaIvaAbilitata(ditta);
+            Assert.True(piena.Abilitata);
+            Assert.Equal(new[] { "RegCont", "Numero" }, piena.ListaCampiPartitaIvaValorizzati.Select(x => x.Campo));
+            Assert.Equal("Si ricorda che, eliminando la Partiva Iva, verranno eliminati anche tutti i dati associati ad essa presenti nelle sezioni"
+                         + Environment.NewLine + "&nbsp;&nbsp;&nbsp;● Dati fiscali" + Environment.NewLine + "&nbsp;&nbsp;&nbsp;● Iscrizioni"
+                         + Environment.NewLine + "Continuare?", piena.GetMessaggioSezionPivaValorizzate);
+
+            // A rule not enabled for the subject type does not count.
+            ditta.TipologiaAnagrafica = TipologiaAnagrafica.Sc;
+            tabella.ForEach(r => r.SC_04_Abil = (int)Abilitazione.NonAbilitato);
+            Assert.False(tabella.PartitaIvaAbilitata(ditta).Abilitata);
+        }
+
+        [Fact]
+        public void CampiImpresaCompilatiListsFilledSections()
+        {
+            var tabella = Tabella(
+                Regola("Numero", 3, 4, Abilitazione.CasoParticolare, Obbligatorio.NonObbligatorio, "Numero albo", "Iscrizioni", "Albo professionale", modulo: 2),
+                Regola("Inps_GestSep", 3, 3, Abilitazione.Abilitato, Obbligatorio.NonObbligatorio, "Gestione separata", "Iscrizioni", "INPS"),
+                Regola("Inps_MatrAz", 3, 3, Abilitazione.Abilitato, Obbligatorio.NonObbligatorio, "Matricola", "Iscrizioni", "INPS"));
+            var ditta = Ditta(TipologiaAnagrafica.PfPiva);
+
+            var nessuno = tabella.CampiImpresaCompilati(ditta);
+            Assert.False(nessuno.CampiImpresaCompilatiPresenti);
+            Assert.Equal("", nessuno.GetMessaggioCampiProfComp);
+
+            ditta.ListOrdineAppartenenza.Add(new Anagrafica_OrdineAppartenenza { Numero = "123" });
+            ditta.Inps_GestSep = "1";
+            ditta.Inps_MatrAz = "999";
+            var compilati = tabella.CampiImpresaCompilati(ditta);
+            Assert.True(compilati.CampiImpresaCompilatiPresenti);
+            // IVS fields are not business fields.
+            Assert.Equal(new[] { "Numero", "Inps_GestSep" }, compilati.CampiImpresaCompilatiValorizzati.Select(x => x.Campo));
+            Assert.Equal(2, compilati.Count);
+            Assert.Equal("Se si procede verranno disabilitati i campi ed eliminati tutti i dati nelle sezioni"
+                         + Environment.NewLine + "&nbsp;&nbsp;&nbsp;● Albo professionale" + Environment.NewLine + "&nbsp;&nbsp;&nbsp;● INPS - Gestione separata"
+                         + Environment.NewLine + "Continuare?", compilati.GetMessaggioCampiProfComp);
+        }
+
+        [Fact]
+        public void CampiProfessionistiCompilatiListsFilledSections()
+        {
+            var tabella = Tabella(
+                Regola("CamComm_NumReaSez", 3, 2, Abilitazione.Abilitato, Obbligatorio.NonObbligatorio, "REA", "Iscrizioni", "Registro imprese"),
+                Regola("Inps_MatrAz", 3, 3, Abilitazione.Abilitato, Obbligatorio.NonObbligatorio, "Matricola", "Iscrizioni", "INPS"),
+                Regola("Inps_GestSep", 3, 3, Abilitazione.Abilitato, Obbligatorio.NonObbligatorio, "Gestione separata", "Iscrizioni", "INPS"));
+            var ditta = Ditta(TipologiaAnagrafica.PfPiva);
+
+            Assert.Equal("", tabella.CampiProfessionistiCompilati(ditta).GetMessaggioCampiProfCompModifica);
+
+            ditta.CamComm_NumReaSez = "RM-1";
+            ditta.Inps_MatrAz = "999";
+            ditta.Inps_GestSep = "1";
+            var compilati = tabella.CampiProfessionistiCompilati(ditta);
+            Assert.True(compilati.CampiProfessionistiCompilatiPresenti);
+            Assert.Equal("Si ricorda che, modificando questo professionista, verranno disabilitati i campi ed eliminati anche tutti i dati nelle sezioni"
+                         + Environment.NewLine + "&nbsp;&nbsp;&nbsp;● Registro imprese" + Environment.NewLine + "&nbsp;&nbsp;&nbsp;● INPS - IVS"
+                         + Environment.NewLine + "&nbsp;&nbsp;&nbsp;● INPS - Gestione separata" + Environment.NewLine + "Continuare?", compilati.GetMessaggioCampiProfCompModifica);
+            Assert.StartsWith("Si ricorda che, impostando un regime contabile impresa,", compilati.GetMessaggioScaricoNuovoValoreImpresa);
+
+            // With two activities the separate-management fields are not professional ones.
+            ditta.ListCodAttDitte.Add(new CodAttDitteExt { CodAtt = "1" });
+            ditta.ListCodAttDitte.Add(new CodAttDitteExt { CodAtt = "2" });
+            Assert.DoesNotContain(tabella.CampiProfessionistiCompilati(ditta).ListaCampiProfessionistiValorizzati, x => x.Campo == "Inps_GestSep");
+        }
     }
 }
