@@ -101,23 +101,20 @@ namespace GalmeTor.Evo.Common.Utils.Tipi.GbReminderNameSpace.Implementation.Coll
                 base.RemoveItem(index);
             } else {
                 if (Collecting) {
-                    _actionLoading = true;
-
-                    // The flag is set, so RemoveAt takes the direct branch and this removal is not
-                    // recorded.
+                    // RemoveAt records the removal in the shared history.
                     RemoveAt(index);
-
-                    _actionLoading = false;
                 }
             }
         }
 
 
         /// <summary>
-        /// ClearItems goes to Clear, so clearing through the base collection is recorded too.
+        /// ClearItems goes to Clear, so clearing through the base collection is recorded too;
+        /// the clear that Clear itself runs reaches the base collection.
         /// </summary>
         protected override void ClearItems() {
-            Clear();
+            if (!Collecting || _actionLoading) base.ClearItems();
+            else Clear();
         }
 
         protected override void InsertItem(int index, T item) {
