@@ -24,6 +24,7 @@ namespace GalmeTor.Evo.Common.Example
                 return 2;
             }
 
+            Console.OutputEncoding = new System.Text.UTF8Encoding(false);
             GbParamDictionary.INSTANCE.Set("PathGb", args[0]);
             GbParamDictionary.INSTANCE.Set("CodDitta", args[1]);
             GbParamDictionary.INSTANCE.Set("Anno", args[2]);
@@ -43,12 +44,15 @@ namespace GalmeTor.Evo.Common.Example
                 ABI_CAB_CIN coordinate = ABI_CAB_CIN.CalcolAbiCabCin(args[5]);
                 Console.WriteLine("IBAN: {0} (ABI {1}, CAB {2}, CC {3})", coordinate.ControlliSuIban.MessaggioIban, coordinate.ABI, coordinate.CAB, coordinate.CC);
 
-                var fattura = new FatturaElettronicaSmartDeserializer(File.ReadAllBytes(args[6]), Path.GetFileName(args[6]));
+                // The amounts are read for a named document: the first read gives the number of a one-document file.
+                byte[] xml = File.ReadAllBytes(args[6]);
+                string numero = new FatturaElettronicaSmartDeserializer(xml, Path.GetFileName(args[6])).NumeroDocumentoLocale;
+                var fattura = new FatturaElettronicaSmartDeserializer(xml, numero, Path.GetFileName(args[6]));
                 Console.WriteLine("Fattura {0} {1} di {2} ({3}) a {4}: imponibile {5}, imposta {6}, totale {7}",
                     fattura.TipoDocumentoLocale, fattura.NumeroDocumentoLocale, fattura.CedenteLocale, fattura.PartitaIvaCedenteLocale,
                     fattura.CessionarioLocale, fattura.Imponibile, fattura.Imposta, fattura.TotaleDocumentoLocale);
 
-                return merge && numeri && coordinate.ControlliSuIban.CodiceIbanCorretto && fattura.TipoDocumentoLocale != null ? 0 : 1;
+                return merge && numeri && coordinate.ControlliSuIban.CodiceIbanCorretto && !string.IsNullOrEmpty(fattura.TipoDocumentoLocale) ? 0 : 1;
             }
             catch (Exception exception)
             {
