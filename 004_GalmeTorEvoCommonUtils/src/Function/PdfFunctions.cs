@@ -230,18 +230,15 @@ namespace GalmeTor.Evo.Common.Utils.Function
                                 var reader = new PdfReader(input);
                                 var stamper = new PdfStamper(reader, output);
 
-                                // Only page 1 receives the image.
-                                PdfContentByte pdfData = stamper.GetOverContent(1);
-
                                 Image image = Image.GetInstance(inputImage);
 
                                 // The image is placed 1 pt from the bottom-left corner at its own
                                 // pixel size, so the resources must already be sized for A4.
                                 image.SetAbsolutePosition(1, 1);
 
-
-
-                                pdfData.AddImage(image);
+                                // Every page of the draft receives the image.
+                                for (int pagina = 1; pagina <= reader.NumberOfPages; pagina++)
+                                    stamper.GetOverContent(pagina).AddImage(image);
                                 // Closing the stamper is what writes the finished PDF into the
                                 // output stream.
                                 stamper.Close();

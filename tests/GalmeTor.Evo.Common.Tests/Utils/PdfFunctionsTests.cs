@@ -118,19 +118,21 @@ namespace GalmeTor.Evo.Common.Tests.Utils
         [InlineData(true, true, "StampaNonDefinitiva_A4_orizzontale_capovolto_e_ridimensionato")]
         public void AddImage_StampsTheDraftWatermark(bool orizzontale, bool capovolta, string risorsa)
         {
-            string file = PdfTestFiles.Create(Path.Combine(_dir, "bozza.pdf"), orizzontale, new[] { ("Bilancio", 700f) });
+            string file = PdfTestFiles.Create(Path.Combine(_dir, "bozza.pdf"), orizzontale, new[] { ("Bilancio", 700f) }, new[] { ("Note", 700f) });
 
             Assert.True(PdfFunctions.AddImage(file, orizzontale ? Orientation.Horizontal : Orientation.Vertical, capovolta));
 
             using (var document = PigDocument.Open(file))
             {
-                var page = document.GetPage(1);
-                Assert.Equal("Bilancio", page.Text);
-                var image = Assert.Single(page.GetImages());
-                Assert.Equal(1, image.Bounds.Left, 1);
-                Assert.Equal(1, image.Bounds.Bottom, 1);
-                Assert.True(image.MaskImage.TryGetBytesAsMemory(out var mask));
-                AssertSameShape(Risorsa(risorsa), image.WidthInSamples, image.HeightInSamples, mask.ToArray());
+                Assert.Equal(new[] { "Bilancio", "Note" }, document.GetPages().Select(p => p.Text));
+                foreach (var page in document.GetPages())
+                {
+                    var image = Assert.Single(page.GetImages());
+                    Assert.Equal(1, image.Bounds.Left, 1);
+                    Assert.Equal(1, image.Bounds.Bottom, 1);
+                    Assert.True(image.MaskImage.TryGetBytesAsMemory(out var mask));
+                    AssertSameShape(Risorsa(risorsa), image.WidthInSamples, image.HeightInSamples, mask.ToArray());
+                }
             }
         }
 
