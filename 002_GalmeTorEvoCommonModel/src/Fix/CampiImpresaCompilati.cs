@@ -1,5 +1,4 @@
 using GalmeTor.Evo.Common.Model.Anagrafica;
-using static GalmeTor.Evo.Common.Model.GbEnum.AnagraficaEnum;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,4 @@
 using GalmeTor.Evo.Common.Model.Anagrafica;
-using static GalmeTor.Evo.Common.Model.GbEnum.AnagraficaEnum;
 
 namespace GalmeTor.Evo.Common.Model.Fix
 {

@@ -1,6 +1,5 @@
 using GalmeTor.Evo.Common.Model.Anagrafica;
 using GalmeTor.Evo.Common.Model.Anagrafica.AnagraficaExt;
-using static GalmeTor.Evo.Common.Model.GbEnum.AnagraficaEnum;
 using GalmeTor.Evo.Common.Model.GbUtils;
 using System.Collections.Generic;
 

@@ -1,5 +1,4 @@
 using GalmeTor.Evo.Common.Model.Anagrafica;
-using static GalmeTor.Evo.Common.Model.GbEnum.AnagraficaEnum;
 using GalmeTor.Evo.Common.Model.GbEnum;
 using GalmeTor.Evo.Common.Model.GbUtils;
 using System;
