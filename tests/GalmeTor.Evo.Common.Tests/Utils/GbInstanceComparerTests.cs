@@ -71,11 +71,19 @@ namespace GalmeTor.Evo.Common.Tests.Utils
             b.Commento = "diverso";
             Assert.True(a.GbEqualsV1(b).AreEquals);
             Assert.NotEqual(a.GbGetHashCodeV1(), b.GbGetHashCodeV1());
+#pragma warning disable CS0618
+            Assert.True(a.GbEquals(b).AreEquals);
+            Assert.NotEqual(a.GbGetHashCode(), b.GbGetHashCode());
+#pragma warning restore CS0618
 
             b.Commento = null;
             b.Versione = 7;
             Assert.False(a.GbEqualsV1(b).AreEquals);
             Assert.Equal(a.GbGetHashCodeV1(), b.GbGetHashCodeV1());
+#pragma warning disable CS0618
+            Assert.False(a.GbEquals(b).AreEquals);
+            Assert.Equal(a.GbGetHashCode(), b.GbGetHashCode());
+#pragma warning restore CS0618
         }
 
         [Fact]

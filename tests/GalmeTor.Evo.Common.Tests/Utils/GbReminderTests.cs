@@ -105,7 +105,7 @@ namespace GalmeTor.Evo.Common.Tests.Utils
 
             scheda.DeletePreviuosOperations();
             Assert.Equal(2, scheda.Actions.Count);
-            scheda.UndoAll();
+            scheda.UndoAction();
             Assert.Equal("B", scheda.Voce.Codice);
 
             scheda.RedoAction();
