@@ -9,7 +9,7 @@ namespace GalmeTor.Evo.Common.Tests.Utils
     /// </summary>
     internal static class UtilsTestLog
     {
-        internal static readonly string Folder = Path.Combine(Path.GetTempPath(), "GalmeTorEvoTestsLog");
+        internal static readonly string Folder = Path.Combine(Path.GetTempPath(), "GalmeTorEvoTestsLog_" + System.Guid.NewGuid().ToString("N"));
 
         internal static void Inizializza()
         {
