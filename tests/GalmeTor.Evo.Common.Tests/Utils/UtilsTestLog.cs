@@ -9,7 +9,7 @@ namespace GalmeTor.Evo.Common.Tests.Utils
     /// </summary>
     internal static class UtilsTestLog
     {
-        internal static readonly string Folder = Path.Combine(Path.GetTempPath(), "GalmeTorEvoTestsLog_" + System.Guid.NewGuid().ToString("N"));
+        internal static readonly string Folder = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "LogsGb");
 
         internal static void Inizializza()
         {
