@@ -9,6 +9,21 @@ namespace GalmeTor.Evo.Common.Tests.Model
     public class ContIvTests
     {
         [Fact]
+        public void FiltraRegContKeepsCodesOfAnyListedRegime()
+        {
+            var lista = new List<ContIv>
+            {
+                new ContIv { Codice = "22", RG1 = true },
+                new ContIv { Codice = "10", RG2 = true },
+                new ContIv { Codice = "4", RG15 = true }
+            };
+
+            Assert.Equal(new[] { "22", "4" }, ContIv.FiltraRegCont(lista, new List<int> { 1, 15 }).Select(x => x.Codice));
+            // Regimes with no RG property are ignored; none left keeps everything.
+            Assert.Equal(3, ContIv.FiltraRegCont(lista, new List<int> { 999 }).Count);
+        }
+
+        [Fact]
         public void FiltraRegSpeKeepsVatCodesAllowedByAnyActivity()
         {
             var codici = new List<ContIv>

@@ -1,9 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.Globalization;
-using System.Linq;
 using System.Threading;
-using GalmeTor.Evo.Common.Model.ContComune;
 using GalmeTor.Evo.Common.Model.DatiEvo;
 using GalmeTor.Evo.Common.Model.Dto;
 using GalmeTor.Evo.Common.Model.GbEnum;
@@ -26,21 +23,6 @@ namespace GalmeTor.Evo.Common.Tests.Model
             Assert.Equal("Anagrafica Generale", EnumDatiEvo.Provenienza.AnagraficaGenerale.GetDescription());
             // No attribute: the member name.
             Assert.Equal("File", EnumDatiEvo.ProvenienzaDatiFatture.File.GetDescription());
-        }
-
-        [Fact]
-        public void FiltraRegContKeepsCodesOfAnyListedRegime()
-        {
-            var lista = new List<ContIv>
-            {
-                new ContIv { Codice = "22", RG1 = true },
-                new ContIv { Codice = "10", RG2 = true },
-                new ContIv { Codice = "4", RG15 = true }
-            };
-
-            Assert.Equal(new[] { "22", "4" }, ContIv.FiltraRegCont(lista, new List<int> { 1, 15 }).Select(x => x.Codice));
-            // Regimes with no RG property are ignored; none left keeps everything.
-            Assert.Equal(3, ContIv.FiltraRegCont(lista, new List<int> { 999 }).Count);
         }
 
         [Fact]

@@ -99,17 +99,7 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica.AnagraficaExt
         public RegimeContabileAttivoResponse RegimeContabileNonAttivo(int anno)
         {
             var regCont = RegimeContabileCorrente;
-            if (regCont == null) return new RegimeContabileAttivoResponse(false);
-
-            if (regCont.Dal > 0 && anno < regCont.Dal)
-            {
-                return new RegimeContabileAttivoResponse(TipoNonAttivo.NonCominciato, string.Format("Il regime contabile {0} è valido dal {1}", regCont.Descrizione, regCont.Dal));
-            }
-            if (regCont.Al > 0 && anno > regCont.Al)
-            {
-                return new RegimeContabileAttivoResponse(TipoNonAttivo.Scaduto, string.Format("Il regime contabile {0} è valido fino al {1}", regCont.Descrizione, regCont.Al));
-            }
-            return new RegimeContabileAttivoResponse(false);
+            return new RegimeContabileAttivoResponse(regCont != null && ((regCont.Dal > 0 && anno < regCont.Dal) || (regCont.Al > 0 && anno > regCont.Al)));
         }
 
         public bool RegimeContabileNonAmmessoDaTipoAna(AnagraficaDittaExt ana)
