@@ -151,6 +151,22 @@ namespace GalmeTor.Evo.Common.Tests.Model
         }
 
         [Fact]
+        public void StoricizzaLeavesTheFiscalYearOfUnassignableAndPrivateSubjects()
+        {
+            foreach (var tipo in new[] { TipologiaAnagrafica.NonAssegnabile, TipologiaAnagrafica.PfPrivato })
+            {
+                var versione = Versione(1, false, new DateTime(2015, 1, 1), new DateTime(9999, 12, 31), 1);
+                versione.TipologiaAnagrafica = tipo;
+                var flat = new AnagraficaDittaFlat(new List<AnagraficaDittaExt> { versione });
+
+                flat.Storicizza(new DateTime(2019, 12, 31), new DateTime(2020, 1, 1), false, "", null);
+
+                Assert.Equal(new DateTime(2015, 1, 1), flat.AnagraficaCorrente.Esercizio_Dal);
+                Assert.Equal(new DateTime(2015, 12, 31), flat.AnagraficaCorrente.Esercizio_Al);
+            }
+        }
+
+        [Fact]
         public void StoricizzaWithNoVersionsGivesNothing()
         {
             Assert.Null(new AnagraficaDittaFlat(new List<AnagraficaDittaExt>()).Storicizza(new DateTime(2019, 12, 31), new DateTime(2020, 1, 1), false, "", null));
