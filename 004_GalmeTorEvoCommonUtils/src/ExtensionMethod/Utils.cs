@@ -2,6 +2,7 @@
 // Configuration part call.
 using System;
 using System.IO;
+using System.Text;
 using System.Xml.Serialization;
 
 namespace GalmeTor.Evo.Common.Utils.ExtensionMethod
@@ -54,16 +55,22 @@ namespace GalmeTor.Evo.Common.Utils.ExtensionMethod
         public static string MessageBodyAdd(string message) => string.Format("<body>{0}</body>", message);
 
         /// <summary>
-        /// XML text of the object through XmlSerializer.
+        /// XML text of the object through XmlSerializer, declared utf-8: the encoding that
+        /// File.CreateText and File.WriteAllText write it in.
         /// </summary>
         public static string Serialize<T>(this T value)
         {
             var serializer = new XmlSerializer(typeof(T));
-            using (var writer = new StringWriter())
+            using (var writer = new Utf8StringWriter())
             {
                 serializer.Serialize(writer, value);
                 return writer.ToString();
             }
+        }
+
+        private sealed class Utf8StringWriter : StringWriter
+        {
+            public override Encoding Encoding => Encoding.UTF8;
         }
 
         /// <summary>

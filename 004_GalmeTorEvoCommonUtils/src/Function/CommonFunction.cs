@@ -77,7 +77,7 @@ namespace GalmeTor.Evo.Common.Utils.Function
         /// true when it can't be had. The lock is never released by the callers: it lapses by
         /// itself secondiValidita seconds after it was taken.
         /// </summary>
-        public static bool IsLockAttivo(string cartella, string nomeLock, int secondiValidita, int secondiAttesa)
+        public static bool IsLockAttivo(string cartella, string nomeLock, int secondiAttesa, int secondiValidita)
         {
             string pathLock = Path.Combine(cartella, nomeLock + ".lock");
             var attesa = Stopwatch.StartNew();

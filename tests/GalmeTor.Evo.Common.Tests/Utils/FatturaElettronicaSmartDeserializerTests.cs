@@ -91,6 +91,9 @@ namespace GalmeTor.Evo.Common.Tests.Utils
             Assert.Equal(23.00m, fattura.Imposta);
             Assert.Equal(115.00m, fattura.Imponibile);
             Assert.Equal(138.00m, fattura.NettoPagare);
+            // The total is the sum of the tax-inclusive lines, tax counted once.
+            Assert.Equal(138.00m, fattura.TotaleDocumentoLocale);
+            Assert.Equal(fattura.Imponibile + fattura.Imposta, fattura.TotaleDocumentoLocale);
 
             var allegato = Assert.Single(fattura.AllegatiDocumento);
             Assert.Equal("Scontrino.txt", allegato.Descrizione);

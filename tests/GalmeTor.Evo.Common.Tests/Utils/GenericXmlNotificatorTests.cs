@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
+using System.Xml.Linq;
 using GalmeTor.Evo.Common.Utils.ExtensionMethod;
 using GalmeTor.Evo.Common.Utils.FileIO;
 using Xunit;
@@ -35,6 +36,9 @@ namespace GalmeTor.Evo.Common.Tests.Utils
                 notificator.Item.DataOra = new DateTime(2024, 5, 6, 7, 8, 9);
                 notificator.Save();
             }
+
+            // The declaration matches the bytes, so any XML reader takes the file.
+            Assert.Equal("mario", XDocument.Load(file).Root.Element("UserName").Value);
 
             using (var notificator = new GenericXmlNotificator<GenericUserDateTimeNotification>(file))
             {

@@ -167,7 +167,7 @@ namespace GalmeTor.Evo.Common.Tests.Utils
         }
 
         [Fact]
-        public void ConvertPdfToPdfA_WritesAPdfAThroughGhostscript()
+        public void ConvertPdfToPdfA_WritesEachPdfAOfABatchThroughGhostscript()
         {
             string pathGB = Path.Combine(_dir, "GB");
             string gsDir = Path.Combine(pathGB, "prog", "gs9.15", "bin");
@@ -184,6 +184,12 @@ namespace GalmeTor.Evo.Common.Tests.Utils
                 Assert.True(document.TryGetXmpMetadata(out var xmp));
                 Assert.Contains("pdfaid:part='1'", System.Text.Encoding.UTF8.GetString(xmp.GetXmlBytes().ToArray()));
             }
+
+            // The next file of a batch waits for the lock the first call took, then is converted too.
+            string allegato = PdfTestFiles.Create(Path.Combine(_dir, "allegato.pdf"), "Allegato");
+            string allegatoA = Path.Combine(_dir, "archivio", "allegato_A.pdf");
+            PdfFunctions.ConvertPdfToPdfA(allegato, allegatoA, pathGB);
+            Assert.Equal(new[] { "Allegato" }, PdfTestFiles.PageTexts(allegatoA));
         }
 
         /// <summary>A stand-in program of stubs/bin, found above the test folder.</summary>

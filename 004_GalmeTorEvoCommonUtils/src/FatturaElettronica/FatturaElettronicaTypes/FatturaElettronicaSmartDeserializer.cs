@@ -547,13 +547,9 @@ namespace GalmeTor.Evo.Common.Utils.FatturaElettronica.FatturaElettronicaTypes
                             var imponibileImporto = fatturaElettronicaBodyType.DatiBeniServizi.Sum(x => x.Importo)
                                 .ToDecimal();
 
-                            var impostaImporto = fatturaElettronicaBodyType.DatiBeniServizi.Sum(x => x.DatiIVA?.Imposta)
-                                .ToDecimal();
-
-                            // Sums the line Importo and the line tax. For example, Importo 100 and
-                            // 50 with tax 22 and 11 give 183. A line without DatiIVA adds nothing
-                            // to the tax, because LINQ's nullable Sum skips nulls.
-                            totaleDocumentoLocale = imponibileImporto + impostaImporto;
+                            // The simplified format's line Importo already includes the tax, so the
+                            // total is the sum of the lines' Importo (Imponibile plus Imposta).
+                            totaleDocumentoLocale = imponibileImporto;
 
                             if (IsNotaDiCredito)
                             {
