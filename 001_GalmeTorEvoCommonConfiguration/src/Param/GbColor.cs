@@ -26,9 +26,8 @@ namespace GalmeTor.Evo.Common.Configuration.Param
             if (lBlue > 255) lBlue = 255;
             if (lGreen > 255) lGreen = 255;
             if (lRed > 255) lRed = 255;
-            // Alpha is always 100 of 255, so every converted colour is semi-transparent whatever
-            // the input. Callers that need an opaque colour must set alpha again on the result.
-            return Color.FromArgb(100, lRed, lGreen, lBlue);
+            // Alpha is always 255, so every converted colour is opaque whatever the input.
+            return Color.FromArgb(255, lRed, lGreen, lBlue);
         }
 
         /// <summary>

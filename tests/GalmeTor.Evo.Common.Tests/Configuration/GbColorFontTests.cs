@@ -10,9 +10,9 @@ namespace GalmeTor.Evo.Common.Tests.Configuration
         [Fact]
         public void GetColorFromVb6_ReadsRedGreenBlueFromLowToHighByte()
         {
-            Assert.Equal(Color.FromArgb(100, 255, 128, 0), GbColor.GetColorFromVb6(33023));
+            Assert.Equal(Color.FromArgb(255, 255, 128, 0), GbColor.GetColorFromVb6(33023));
             // 0x1AABBCC: the byte above blue is dropped.
-            Assert.Equal(Color.FromArgb(100, 0xCC, 0xBB, 0xAA), GbColor.GetColorFromVb6(0x1AABBCC));
+            Assert.Equal(Color.FromArgb(255, 0xCC, 0xBB, 0xAA), GbColor.GetColorFromVb6(0x1AABBCC));
             Assert.Throws<ArgumentException>(() => GbColor.GetColorFromVb6(-1));
         }
 
