@@ -1701,7 +1701,7 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica {
         }
 
         /// <summary>
-        /// One "Name: value" line per property. PasswordTs and PinCodeTs are printed as they are,
+        /// One "Name: value" line per property. PasswordTs and PinCodeTs are masked,
         /// and NoteContatti is not printed.
         /// </summary>
         public override string ToString()
@@ -1801,11 +1801,11 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica {
             sb.AppendLine("ModOperativaItalia: " + this.ModOperativaItalia);
             sb.AppendLine("Nome: " + this.Nome);
             sb.AppendLine("Note: " + this.Note);
-            sb.AppendLine("PasswordTs: " + this.PasswordTs);
+            sb.AppendLine("PasswordTs: " + (string.IsNullOrEmpty(this.PasswordTs) ? string.Empty : "****"));
             sb.AppendLine("PathLogo: " + this.PathLogo);
             sb.AppendLine("PDL: " + this.PDL);
             sb.AppendLine("PEC: " + this.PEC);
-            sb.AppendLine("PinCodeTs: " + this.PinCodeTs);
+            sb.AppendLine("PinCodeTs: " + (string.IsNullOrEmpty(this.PinCodeTs) ? string.Empty : "****"));
             sb.AppendLine("PIVA: " + this.PIVA);
             sb.AppendLine("PIva_DataAttribuzione: " + this.PIva_DataAttribuzione);
             sb.AppendLine("PIva_DataCessazione: " + this.PIva_DataCessazione);
