@@ -150,10 +150,9 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica.AnagraficaExt.AnagraficaSocAmm
             unchecked
             {
                 var hashCode = base.GetHashCode();
-                // InizioCarica and FineCarica are dereferenced without a null check, so both must
-                // be set before hashing or comparing.
-                hashCode = (hashCode*397) ^ InizioCarica.GetHashCode();
-                hashCode = (hashCode*397) ^ FineCarica.GetHashCode();
+                // InizioCarica and FineCarica may still be null, and a null text hashes as zero.
+                hashCode = (hashCode*397) ^ (InizioCarica != null ? InizioCarica.GetHashCode() : 0);
+                hashCode = (hashCode*397) ^ (FineCarica != null ? FineCarica.GetHashCode() : 0);
                 hashCode = (hashCode*397) ^ (Qualifica != null ? Qualifica.GetHashCode() : 0);
                 hashCode = (hashCode*397) ^ (Soggetto != null ? Soggetto.GetHashCode() : 0);
                 hashCode = (hashCode*397) ^ Presidente.GetHashCode();
@@ -167,7 +166,7 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica.AnagraficaExt.AnagraficaSocAmm
         /// </summary>
         protected bool Equals(Anagrafica_Sindaci other)
         {
-            return base.Equals(other) && InizioCarica.Equals(other.InizioCarica) && FineCarica.Equals(other.FineCarica) && string.Equals(Qualifica, other.Qualifica) && string.Equals(Soggetto, other.Soggetto) && Presidente.Equals(other.Presidente);
+            return base.Equals(other) && string.Equals(InizioCarica, other.InizioCarica) && string.Equals(FineCarica, other.FineCarica) && string.Equals(Qualifica, other.Qualifica) && string.Equals(Soggetto, other.Soggetto) && Presidente.Equals(other.Presidente);
         }
     }
 }
