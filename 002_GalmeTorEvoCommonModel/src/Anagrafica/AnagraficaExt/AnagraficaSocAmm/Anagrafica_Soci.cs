@@ -116,10 +116,10 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica.AnagraficaExt.AnagraficaSocAmm
 
         protected bool Equals(Anagrafica_Soci other)
         { 
-            // DataCarica and FineCarica are dereferenced directly, so a null on this side throws;
+            // DataCarica and FineCarica are compared with string.Equals, so a null on either side is allowed;
             // CapitaleSociale adds nothing beyond shares and nominal value but is kept matched
             // with GetHashCode.
-            return base.Equals(other) && OccPrev == other.OccPrev && DataCarica.Equals(other.DataCarica) && (PercPartecipazione.Equals(other.PercPartecipazione) && string.Equals(Qualifica, other.Qualifica) && FineCarica.Equals(other.FineCarica)) && ValoreQuota.Equals(other.ValoreQuota) && NumeroAzioni.Equals(other.NumeroAzioni) && ValoreNominale.Equals(other.ValoreNominale) && CapitaleSociale.Equals(other.CapitaleSociale);
+            return base.Equals(other) && OccPrev == other.OccPrev && string.Equals(DataCarica, other.DataCarica) && (PercPartecipazione.Equals(other.PercPartecipazione) && string.Equals(Qualifica, other.Qualifica) && string.Equals(FineCarica, other.FineCarica)) && ValoreQuota.Equals(other.ValoreQuota) && NumeroAzioni.Equals(other.NumeroAzioni) && ValoreNominale.Equals(other.ValoreNominale) && CapitaleSociale.Equals(other.CapitaleSociale);
         }
 
         public override bool Equals(object obj)
@@ -140,10 +140,10 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica.AnagraficaExt.AnagraficaSocAmm
                 // product wrap on overflow instead of throwing.
                 var hashCode = base.GetHashCode();
                 hashCode = (hashCode*397) ^ OccPrev;
-                hashCode = (hashCode*397) ^ DataCarica.GetHashCode();
+                hashCode = (hashCode*397) ^ (DataCarica != null ? DataCarica.GetHashCode() : 0);
                 hashCode = (hashCode*397) ^ PercPartecipazione.GetHashCode();
                 hashCode = (hashCode*397) ^ (Qualifica != null ? Qualifica.GetHashCode() : 0);
-                hashCode = (hashCode*397) ^ FineCarica.GetHashCode();
+                hashCode = (hashCode*397) ^ (FineCarica != null ? FineCarica.GetHashCode() : 0);
                 hashCode = (hashCode*397) ^ ValoreQuota.GetHashCode();
                 hashCode = (hashCode*397) ^ NumeroAzioni.GetHashCode();
                 hashCode = (hashCode*397) ^ ValoreNominale.GetHashCode();
