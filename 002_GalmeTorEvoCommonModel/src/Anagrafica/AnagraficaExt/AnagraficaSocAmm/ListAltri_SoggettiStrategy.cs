@@ -91,9 +91,9 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica.AnagraficaExt.AnagraficaSocAmm
         {
             if (ana.IsSocieta)
             {
-                // This is the raw sum over all partners, excluded ones included and without the
+                // This is the raw sum over non-excluded partners, without the
                 // 0.05 tolerance applied by TotalePercPartecipazioneSociNonEsclusi.
-                if (ana.ListAltri_SoggettiStrategy.ListSoci.Sum(x => x.PercPartecipazione) >= 100)
+                if (ana.ListAltri_SoggettiStrategy.ListSoci.Where(x => !x.SocioEscluso).Sum(x => x.PercPartecipazione) >= 100)
                 {
                     return new ControlloCollaboratoriFamiliariAddResponse(false, "La percentuale di partecipazione non può essere superiore complessivamente al 100%");
                 }
@@ -105,7 +105,7 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica.AnagraficaExt.AnagraficaSocAmm
                 if (TipologiaCollaboratoreFamiliare ==
                     TipologiaCollaboratoreFamiliare.ImpresaFamiliare)
                 {
-                    if (ana.ListAltri_SoggettiStrategy.ListCollaboratoriFamiliari.Sum(x => x.PercPartecipazione) >= 49)
+                    if (ToDoubleRound3(ana.ListAltri_SoggettiStrategy.ListCollaboratoriFamiliari.Sum(x => x.PercPartecipazione)) >= 49)
                     {
                         return new ControlloCollaboratoriFamiliariAddResponse(false, "La percentuale di partecipazione non può essere superiore complessivamente al 49%");
                     }
@@ -146,7 +146,7 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica.AnagraficaExt.AnagraficaSocAmm
                 if (TipologiaCollaboratoreFamiliare ==
                     TipologiaCollaboratoreFamiliare.ImpresaFamiliare)
                 {
-                    if (ana.ListAltri_SoggettiStrategy.ListCollaboratoriFamiliari.Sum(x => x.PercPartecipazione) > 49)
+                    if (ToDoubleRound3(ana.ListAltri_SoggettiStrategy.ListCollaboratoriFamiliari.Sum(x => x.PercPartecipazione)) > 49)
                     {
                         return new ControlloCollaboratoriFamiliariChangeResponse(false, "La percentuale di partecipazione non può essere superiore complessivamente al 49%");
                     }
@@ -185,9 +185,9 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica.AnagraficaExt.AnagraficaSocAmm
                 if (TipologiaCollaboratoreFamiliare ==
                     TipologiaCollaboratoreFamiliare.ImpresaFamiliare)
                 {
-                    // An exact comparison on a double sum: for example 24.5 + 24.5 passes, but
-                    // fractions that do not add up exactly in binary to 49 will fail.
-                    if (ana.ListAltri_SoggettiStrategy.ListCollaboratoriFamiliari.Sum(x => x.PercPartecipazione) !=
+                    // The double sum is rounded to three decimals before the comparison, so shares
+                    // that total 49 pass even when their binary sum is not exactly 49.
+                    if (ToDoubleRound3(ana.ListAltri_SoggettiStrategy.ListCollaboratoriFamiliari.Sum(x => x.PercPartecipazione)) !=
                         49)
                     {
                         return new ControlloCollaboratoriFamiliariChangeResponse(false, "La percentuale di partecipazione non può essere superiore complessivamente al 49%");
