@@ -150,7 +150,8 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica
             {
                 // Null strings add 0, so null and missing values hash alike.
                 var hashCode = (IscrittoCassa != null ? IscrittoCassa.GetHashCode() : 0);
-                hashCode = (hashCode * 397) ^ Aliquota.GetHashCode();
+                // Aliquota is compared within a tolerance, so it takes no part in the hash.
+                hashCode = hashCode * 397;
                 hashCode = (hashCode * 397) ^ (Matricola != null ? Matricola.GetHashCode() : 0);
                 hashCode = (hashCode * 397) ^ (PosizioneGiuridica != null ? PosizioneGiuridica.GetHashCode() : 0);
                 hashCode = (hashCode * 397) ^ Del.GetHashCode();
