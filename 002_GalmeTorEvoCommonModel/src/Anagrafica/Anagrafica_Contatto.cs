@@ -339,6 +339,10 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica
             _relazione = altroContatto.Relazione;
             _sitoWeb1 = altroContatto.SitoWeb1;
             _tipologiaContatto = altroContatto.TipologiaContatto;
+            _contatto = altroContatto.Contatto;
+            CodDitta = altroContatto.CodDitta;
+            Id = altroContatto.Id;
+            Sub = altroContatto.Sub;
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.Threading;
+using GalmeTor.Evo.Common.Model.Anagrafica;
 using GalmeTor.Evo.Common.Model.DatiEvo;
 using GalmeTor.Evo.Common.Model.Dto;
 using GalmeTor.Evo.Common.Model.GbEnum;
@@ -23,6 +24,17 @@ namespace GalmeTor.Evo.Common.Tests.Model
             Assert.Equal("Anagrafica Generale", EnumDatiEvo.Provenienza.AnagraficaGenerale.GetDescription());
             // No attribute: the member name.
             Assert.Equal("File", EnumDatiEvo.ProvenienzaDatiFatture.File.GetDescription());
+        }
+
+        [Fact]
+        public void ContattoCopyKeepsItsKeyAndText()
+        {
+            var contatto = new Anagrafica_Contatto("Mario", "Rossi", "0612345", "m@rossi.it") { Contatto = "Mario Rossi", CodDitta = "D001", Id = 7, Sub = 2 };
+
+            var copia = new Anagrafica_Contatto(contatto);
+
+            Assert.Equal(contatto, copia);
+            Assert.Equal("Mario Rossi", copia.ToString());
         }
 
         [Fact]
