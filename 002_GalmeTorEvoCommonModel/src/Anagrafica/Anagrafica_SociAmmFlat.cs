@@ -78,10 +78,9 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica
             var anaStor = new StoricizzaAnagraficaSoggetto(al, dal, notaStoricizzazione, ListaAnagrafiche);
             IsStoricizzata = anaStor.EseguiStoricizzazione();
 
-            // Storicizza leaves the list ordered by descending Sub, while the list constructor
-            // orders it by Stor and then Sub, so GetAnagraficaAnno's Last and Find can return
-            // different versions depending on which ran last.
-            ListaAnagrafiche = new GbBindingList<Anagrafica_SociAmmExt>(ListaAnagrafiche.OrderByDescending(x => x.Sub).ToList());
+            // Storicizza orders the list by Stor and then Sub, like the list constructor, so
+            // GetAnagraficaAnno's Last and Find see the same order either way.
+            ListaAnagrafiche = new GbBindingList<Anagrafica_SociAmmExt>(ListaAnagrafiche.OrderBy(x => x.Stor).ThenBy(x => x.Sub).ToList());
         }
 
         public Anagrafica_SociAmmExt GetSubStoricizzazione(DateTime al, DateTime dal)
@@ -137,10 +136,10 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica
         {
             if (ListaAnagrafiche != null && ListaAnagrafiche.Count > 0)
             {
-                // The combined hash depends on the list order, while Equals ignores order.
+                // The combined hash ignores order and duplicates, as Equals does.
                 int result = 0;
-                foreach (var item in ListaAnagrafiche)
-                    result += (result*397) ^ item.GetHashCode();
+                foreach (var item in ListaAnagrafiche.Distinct())
+                    result ^= item.GetHashCode();
                 return result;
             }
 
