@@ -114,8 +114,8 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica
         {
             unchecked
             {
-                // CodDitta hashes null as 0 but hashes "" through string.GetHashCode.
-                int hashCode = CodDitta != null ? CodDitta.GetHashCode() : 0;
+                // CodDitta hashes both null and "" as 0.
+                int hashCode = FilterStringHashCode(CodDitta);
                 hashCode = (hashCode * 397) ^ IdCont;
                 hashCode = (hashCode * 397) ^ Sub;
                 hashCode = (hashCode * 397) ^ Progr;
@@ -123,7 +123,7 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica
                 // FilterStringHashCode maps both null and "" to 0, matching the null/empty
                 // equality in IsStringEqual.
                 hashCode = (hashCode * 397) ^ FilterStringHashCode(CodAtt);
-                hashCode = (hashCode * 397) ^ (DescCodAtt != null ? DescCodAtt.GetHashCode() : 0);
+                hashCode = (hashCode * 397) ^ FilterStringHashCode(DescCodAtt);
                 hashCode = (hashCode * 397) ^ FilterStringHashCode(DescCodAtt);
                 hashCode = (hashCode * 397) ^ RegCont;
                 hashCode = (hashCode * 397) ^ TipoContIva;
@@ -161,12 +161,12 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica
         }
 
         /// <summary>
-        /// Returns 0 for null or empty, otherwise the string's own hash code. Example:
+        /// Returns 0 for null, empty or "0", otherwise the string's own hash code. Example:
         /// FilterStringHashCode("") is 0 and FilterStringHashCode(null) is 0.
         /// </summary>
         public int FilterStringHashCode(string val)
         {
-            return val != null && val != string.Empty ? val.GetHashCode() : 0;
+            return val != null && val != string.Empty && val != "0" ? val.GetHashCode() : 0;
         }
 
         /// <summary>
