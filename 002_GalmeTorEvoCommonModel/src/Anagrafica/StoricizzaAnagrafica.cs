@@ -310,8 +310,8 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica
                         }
                         else
                         {
-                            anaExt.Esercizio_Dal = new DateTime(anaExt.Esercizio_Dal.Year + 1, anaExt.Esercizio_Dal.Month, anaExt.Esercizio_Dal.Day);
-                            anaExt.Esercizio_Al = new DateTime(anaExt.Esercizio_Al.Year + 1, anaExt.Esercizio_Al.Month, anaExt.Esercizio_Al.Day);
+                            anaExt.Esercizio_Dal = anaExt.Esercizio_Dal.Date.AddYears(1);
+                            anaExt.Esercizio_Al = anaExt.Esercizio_Al.Date.AddYears(1);
                         }
                     }
                     // The old version is moved the other way: back one year when it does not end
@@ -335,8 +335,8 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica
                         }
                         else
                         {
-                            anaExtDaStoricizzare.Esercizio_Dal = new DateTime(anaExtDaStoricizzare.Esercizio_Dal.Year - 1, anaExtDaStoricizzare.Esercizio_Dal.Month, anaExtDaStoricizzare.Esercizio_Dal.Day);
-                            anaExtDaStoricizzare.Esercizio_Al = new DateTime(anaExtDaStoricizzare.Esercizio_Al.Year - 1, anaExtDaStoricizzare.Esercizio_Al.Month, anaExtDaStoricizzare.Esercizio_Al.Day);
+                            anaExtDaStoricizzare.Esercizio_Dal = anaExtDaStoricizzare.Esercizio_Dal.Date.AddYears(-1);
+                            anaExtDaStoricizzare.Esercizio_Al = anaExtDaStoricizzare.Esercizio_Al.Date.AddYears(-1);
                         }
                     }
                 }
@@ -747,9 +747,9 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica
                         item.RegimeFiscale = item.RegimeFiscaleUnivoco.RegimeFiscale;
                     }
                 }
-
-                AnagraficaDittaFlat.VerificaAbilitazioneCampi(aNew, this._listAbil);
             }
+
+            AnagraficaDittaFlat.VerificaAbilitazioneCampi(aNew, this._listAbil);
 
             return aNew.Sub;
         }

@@ -167,6 +167,22 @@ namespace GalmeTor.Evo.Common.Tests.Model
         }
 
         [Fact]
+        public void StoricizzaMovesANonCalendarFiscalYearEndingOnALeapDay()
+        {
+            var versione = Versione(1, false, new DateTime(2015, 1, 1), new DateTime(9999, 12, 31), 1);
+            versione.TipologiaEsercizio = TipologiaEsercizio.Infrannuale;
+            versione.Esercizio_Dal = new DateTime(2019, 3, 1);
+            versione.Esercizio_Al = new DateTime(2020, 2, 29);
+            var flat = new AnagraficaDittaFlat(new List<AnagraficaDittaExt> { versione });
+
+            flat.Storicizza(new DateTime(2020, 12, 31), new DateTime(2021, 1, 1), false, "", null);
+
+            // 29 February moves to 28 February of the year without a leap day.
+            Assert.Equal(new DateTime(2020, 3, 1), flat.AnagraficaCorrente.Esercizio_Dal);
+            Assert.Equal(new DateTime(2021, 2, 28), flat.AnagraficaCorrente.Esercizio_Al);
+        }
+
+        [Fact]
         public void StoricizzaWithNoVersionsGivesNothing()
         {
             Assert.Null(new AnagraficaDittaFlat(new List<AnagraficaDittaExt>()).Storicizza(new DateTime(2019, 12, 31), new DateTime(2020, 1, 1), false, "", null));
