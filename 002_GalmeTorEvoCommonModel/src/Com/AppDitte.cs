@@ -99,8 +99,8 @@ namespace GalmeTor.Evo.Common.Model.Com
 
 
 		/// <summary>
-		/// Longer than a year only when the last day is exactly "31/12/" + Anno and the start is
-		/// more than 12 calendar months earlier.
+		/// Longer than a year only when the last day is exactly "31/12/" + Anno and the start
+		/// month is 12 or more calendar months earlier.
 		/// </summary>
 		public bool EsercizioUltrannuale
 		{
@@ -121,7 +121,7 @@ namespace GalmeTor.Evo.Common.Model.Com
 						// start in month 7 of Anno-1 and an end of 31/12/Anno gives 12 - 7 + 12*1
 						// = 17, which is more than 12. A start in month 1 of Anno-1 gives 23. A
 						// start in month 1 of Anno gives 11, which is not.
-						if ((dateAl.Month - dateDal.Month + 12 * (dateAl.Year - dateDal.Year)) > 12)
+						if ((dateAl.Month - dateDal.Month + 12 * (dateAl.Year - dateDal.Year)) >= 12)
 						{
 							return true;
 						}
