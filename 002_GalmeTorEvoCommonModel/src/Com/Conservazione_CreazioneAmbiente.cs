@@ -51,7 +51,7 @@ namespace GalmeTor.Evo.Common.Model.Com
         /// </summary>
         public static readonly Evo.Core.Data.Mapping.PropertyColumnMapping[] MappingsWhereId = new[]
         {
-            new Evo.Core.Data.Mapping.PropertyColumnMapping("Chiave", "Chiave", typeof(int))
+            new Evo.Core.Data.Mapping.PropertyColumnMapping("Chiave", "Chiave", typeof(string))
         };
 
 		/// <summary>
