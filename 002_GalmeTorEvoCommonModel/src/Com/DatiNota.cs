@@ -373,6 +373,11 @@ namespace GalmeTor.Evo.Common.Model.Com
             set { _notaOriginale.ModNum = value; }
         }
 
+        public EnumStatoNota StatoNota
+        {
+            get { return _notaOriginale.StatoNota; }
+        }
+
         #endregion
     }
 }
