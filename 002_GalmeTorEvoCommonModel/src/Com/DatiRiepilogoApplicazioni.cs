@@ -133,16 +133,16 @@ new PropertyColumnMapping("StatoControlliFinaliApplicazione","StatoControlliFina
 
 /// <summary>
 /// Columns for a delivery record, keyed by Anno, CodDitta, IdApp, Periodo and SubMod. The two
-/// delivery date columns here are mapped with typeof(string), while SetMappingsConsegna maps the
-/// same columns with typeof(DateTime); changing one list does not change the other.
+/// delivery date columns here are mapped with typeof(DateTime), as SetMappingsConsegna maps the
+/// same columns; changing one list does not change the other.
 /// </summary>
 public static readonly PropertyColumnMapping[] MappingsConsegna = new[] { 
 new PropertyColumnMapping("Anno","Anno", typeof(long), true),
 new PropertyColumnMapping("CodDitta","CodDitta", typeof(string), true),
 new PropertyColumnMapping("IdApp","IdApp", typeof(long), true),
 new PropertyColumnMapping("Consegna_Data","Consegna_Data", typeof(System.DateTime), true),
-new PropertyColumnMapping("Consegna_DataInvioDichiarazione","Consegna_DataInvioDichiarazione", typeof(string), true),
-new PropertyColumnMapping("Consegna_DataRicezioneRicevuta","Consegna_DataRicezioneRicevuta", typeof(string), true),
+new PropertyColumnMapping("Consegna_DataInvioDichiarazione","Consegna_DataInvioDichiarazione", typeof(System.DateTime), true),
+new PropertyColumnMapping("Consegna_DataRicezioneRicevuta","Consegna_DataRicezioneRicevuta", typeof(System.DateTime), true),
 new PropertyColumnMapping("Periodo","Periodo", typeof(long), true),
 new PropertyColumnMapping("SubMod","SubMod", typeof(long), true),
 };
