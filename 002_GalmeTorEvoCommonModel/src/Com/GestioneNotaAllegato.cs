@@ -41,11 +41,8 @@ namespace GalmeTor.Evo.Common.Model.Com
         {
             unchecked
             {
-                var hashCode = Id;
-                hashCode = (hashCode * 397) ^ IdGestioneNota;
-                hashCode = (hashCode * 397) ^ Ordine;
+                var hashCode = IdGestioneNota;
                 hashCode = (hashCode * 397) ^ (NomeFile != null ? NomeFile.GetHashCode() : 0);
-                hashCode = (hashCode * 397) ^ (UtenteModifica != null ? UtenteModifica.GetHashCode() : 0);
                 return hashCode;
             }
         }
