@@ -32,7 +32,7 @@ namespace GalmeTor.Evo.Common.Model.Com
         {
             unchecked
             {
-                var hashCode = Id;
+                var hashCode = 0;
                 hashCode = (hashCode * 397) ^ IdGestioneNota;
                 hashCode = (hashCode * 397) ^ IdElencoTag.GetHashCode();
                 return hashCode;
