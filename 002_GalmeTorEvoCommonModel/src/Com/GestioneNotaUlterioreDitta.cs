@@ -35,7 +35,7 @@ namespace GalmeTor.Evo.Common.Model.Com
         {
             unchecked
             {
-                var hashCode = Id;
+                var hashCode = 0;
                 hashCode = (hashCode * 397) ^ IdGestioneNota;
                 hashCode = (hashCode * 397) ^ (CodiceDitta != null ? CodiceDitta.GetHashCode() : 0);
                 return hashCode;
