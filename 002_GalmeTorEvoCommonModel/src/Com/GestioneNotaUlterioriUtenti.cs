@@ -37,9 +37,7 @@ namespace GalmeTor.Evo.Common.Model.Com
         {
             unchecked
             {
-                var hashCode = Id;
-                hashCode = (hashCode * 397) ^ IdGestioneNota;
-                hashCode = (hashCode * 397) ^ AllegatoVisibile;
+                var hashCode = IdGestioneNota;
                 hashCode = (hashCode * 397) ^ (Username != null ? Username.GetHashCode() : 0);
                 return hashCode;
             }
