@@ -54,9 +54,9 @@ namespace GalmeTor.Evo.Common.Model.Com
                     return true;
                 }
 
-                if (CommonFunction.IsDebugOrInternal(_path, _username) || _username == "DemoUser"
-                    || _username == "User" || _username == _username + "@" + System.Environment.MachineName
-                    && (utente.Password == "DemoUser" || (utente.Password == "User") || utente.Password == _username + "@" + System.Environment.MachineName))
+                if (CommonFunction.IsDebugOrInternal(_path, _username) || ((_username == "DemoUser"
+                    || _username == "User" || _username == _username + "@" + System.Environment.MachineName)
+                    && (utente.Password == "DemoUser" || (utente.Password == "User") || utente.Password == _username + "@" + System.Environment.MachineName)))
                 {
                     _isUtenteAdmin = true;
                     return _isUtenteAdmin.Value;

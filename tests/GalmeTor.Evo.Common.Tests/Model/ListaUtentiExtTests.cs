@@ -51,6 +51,10 @@ namespace GalmeTor.Evo.Common.Tests.Model
             Assert.True(new ListaUtentiExt("Admin1", Utenti(), Nascoste(), "").IsUtenteAdmin());
             // A user missing from the list counts as administrator.
             Assert.True(new ListaUtentiExt("Nessuno", Utenti(), Nascoste(), "").IsUtenteAdmin());
+            // The built-in demo accounts are administrators only with their own password.
+            var demo = new List<Utenti> { new Utenti { UserName = "DemoUser", Password = "DemoUser" }, new Utenti { UserName = "User", Password = "segreta" } };
+            Assert.True(new ListaUtentiExt("DemoUser", demo, Nascoste(), "").IsUtenteAdmin());
+            Assert.False(new ListaUtentiExt("User", demo, Nascoste(), "").IsUtenteAdmin());
             Assert.Single(ditte);
         }
 
