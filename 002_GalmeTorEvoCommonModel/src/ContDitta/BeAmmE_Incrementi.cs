@@ -41,13 +41,13 @@ namespace GalmeTor.Evo.Common.Model.ContDitta
         }
 
         /// <summary>
-        /// Same behaviour as DataIncr: a null backing value reads as the current time.
+        /// Returns null when no end date is set.
         /// </summary>
         public System.DateTime? DataFineIncr
         {
             get
             {
-                return _dataFineIncr ?? DateTime.Now;
+                return _dataFineIncr;
             }
             set
             {
