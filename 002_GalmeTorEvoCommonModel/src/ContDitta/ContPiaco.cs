@@ -510,8 +510,8 @@ namespace GalmeTor.Evo.Common.Model.ContDitta
 		/// </summary>
 		public string Generalita
 		{
-			// Builds "RagSoc Nome" on one line, then "Via - CAP Citta (Prov)" after it. Res_Prov
-			// must not be null, because its Length is read directly. Example: RagSoc "Rossi", Nome
+			// Builds "RagSoc Nome" on one line, then "Via - CAP Citta (Prov)" after it. A null
+			// Res_Prov is treated as empty. Example: RagSoc "Rossi", Nome
 			// "Mario", Via "Roma 1", CAP "00100", Citta "Roma", Prov "RM" gives "Rossi Mario\nRoma
 			// 1 - 00100 Roma (RM)".
 			get
@@ -528,7 +528,7 @@ namespace GalmeTor.Evo.Common.Model.ContDitta
 					s += "\n";
 				}
 
-				string p = Res_Prov;
+				string p = Res_Prov ?? string.Empty;
 				// The province is wrapped in parentheses only when it is present, so an empty
 				// province leaves no stray "()".
 				if (p.Length > 0)
@@ -553,7 +553,7 @@ namespace GalmeTor.Evo.Common.Model.ContDitta
         public string GeneralitaACapo
         {
             // Same layout as Generalita, except the street and the "CAP Citta (Prov)" line are
-            // split by a line break instead of " - ". Res_Prov must not be null.
+            // split by a line break instead of " - ". A null Res_Prov is treated as empty.
             get
             {
                 string s = string.Empty;
@@ -564,7 +564,7 @@ namespace GalmeTor.Evo.Common.Model.ContDitta
                     s += "\n";
                 }
 
-                string p = Res_Prov;
+                string p = Res_Prov ?? string.Empty;
                 if (p.Length > 0)
                     p = string.Format("({0})", p);
 
@@ -604,7 +604,7 @@ namespace GalmeTor.Evo.Common.Model.ContDitta
                 s += "\n";
             }
 
-            string p = Res_Prov;
+            string p = Res_Prov ?? string.Empty;
             if (p.Length > 0)
                 p = string.Format("({0})", p);
 
