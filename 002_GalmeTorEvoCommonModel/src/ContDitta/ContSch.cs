@@ -233,7 +233,8 @@ namespace GalmeTor.Evo.Common.Model.ContDitta
         /// Mapping to Update where id_cont and anno
         /// </summary>
         public static readonly PropertyColumnMapping[] MappingsWhereIdContAnno = {
-                 new PropertyColumnMapping("IdCont", "IdCont", typeof(int), true)
+                 new PropertyColumnMapping("IdCont", "IdCont", typeof(int), true),
+                 new PropertyColumnMapping("Anno", "Anno", typeof(int))
         };
 
         /// <summary>
@@ -445,7 +446,7 @@ namespace GalmeTor.Evo.Common.Model.ContDitta
         public int IdCO { get; set; }
 
         /// <summary>
-        /// IdCont is the only column in MappingsWhereIdContAnno, and the first column in
+        /// IdCont is the first column in MappingsWhereIdContAnno, and the first column in
         /// MappingsWhereIdContProgr1Progr2.
         /// </summary>
         public int IdCont { get; set; }
