@@ -177,6 +177,7 @@ namespace GalmeTor.Evo.Common.Model.ContDitta
         { 
             new PropertyColumnMapping("Data", "Data", typeof(System.DateTime), true),
             new PropertyColumnMapping("IdCont", "IdCont", typeof(System.Int32), true),
+            new PropertyColumnMapping("Anno", "Anno", typeof(System.Int32), true),
             new PropertyColumnMapping("Registro", "Registro", typeof(System.Int32), true),
             new PropertyColumnMapping("SottoGru", "SottoGru", typeof(System.String), true),
             new PropertyColumnMapping("Prog", "Prog", typeof(System.Int32), true),
