@@ -253,7 +253,8 @@ namespace GalmeTor.Evo.Common.Model.ContDitta
                                                                              new PropertyColumnMapping("StampaIntestazione", "StampaIntestazione", typeof(bool)),
                                                                              new PropertyColumnMapping("Sub", "Sub", typeof(int)),
                                                                              new PropertyColumnMapping("SubDescr", "SubDescr", typeof(string)),
-                                                                             new PropertyColumnMapping("Tipo", "Tipo", typeof(short))
+                                                                             new PropertyColumnMapping("Tipo", "Tipo", typeof(short)),
+                                                                             new PropertyColumnMapping("UtenteModifica", "UtenteModifica", typeof(string))
                                                                          };
     }
 }
