@@ -33,10 +33,10 @@ public string desCodUtente {get;set;}
 		/// </summary>
 		public static readonly GalmeTor.Evo.Core.Data.Mapping.PropertyColumnMapping[] DeleteMappingId = new GalmeTor.Evo.Core.Data.Mapping.PropertyColumnMapping[] {new GalmeTor.Evo.Core.Data.Mapping.PropertyColumnMapping("Id","Id",typeof(int))};
 		/// <summary>
-		/// Despite the name, this filters on Id and not on IdCont. Code that means to select by
-		/// IdCont gets an Id match.
+		/// As the name says, this filters on IdCont. Code that selects by
+		/// IdCont gets an IdCont match.
 		/// </summary>
-		public static readonly GalmeTor.Evo.Core.Data.Mapping.PropertyColumnMapping[] MappingsWhereIdCont = new GalmeTor.Evo.Core.Data.Mapping.PropertyColumnMapping[] {new GalmeTor.Evo.Core.Data.Mapping.PropertyColumnMapping("Id","Id",typeof(int))};
+		public static readonly GalmeTor.Evo.Core.Data.Mapping.PropertyColumnMapping[] MappingsWhereIdCont = new GalmeTor.Evo.Core.Data.Mapping.PropertyColumnMapping[] {new GalmeTor.Evo.Core.Data.Mapping.PropertyColumnMapping("IdCont","IdCont",typeof(int))};
 		/// <summary>
 		/// Same entries and order as DefaultMappings, and Anno is again left out. Add any new
 		/// column to both arrays or reads and updates will disagree.
