@@ -199,21 +199,20 @@ namespace GalmeTor.Evo.Common.Model.ContDitta
 
         /// <summary>
         /// Equality is on Conto, CampoRedditi and CampoIrap only, which is a different key from the
-        /// full model's Anno, IdCont and Conto. A null CampoIrap on this instance, a null argument
-        /// or another type throws.
+        /// full model's Anno, IdCont and Conto. A null argument or another type throws.
         /// </summary>
         public override bool Equals(object obj)
         {
             return Conto == ((Racc_MovimentazioneFinanziariaSemplificata)obj).Conto
                     && CampoRedditi == ((Racc_MovimentazioneFinanziariaSemplificata)obj).CampoRedditi
-                    && CampoIrap.Equals(((Racc_MovimentazioneFinanziariaSemplificata)obj).CampoIrap);
+                    && CampoIrap == ((Racc_MovimentazioneFinanziariaSemplificata)obj).CampoIrap;
         }
 
         public override int GetHashCode()
         {
-            // Every field used here must be non-null, or GetHashCode throws. CampoRedditi is
-            // compared with == in Equals, which allows null, but this method still throws on it.
-            return Conto.GetHashCode() + CampoRedditi.GetHashCode() + CampoIrap.GetHashCode();
+            // Conto must be non-null, or GetHashCode throws. CampoRedditi and CampoIrap are
+            // compared with == in Equals, which allows null, so a null value hashes as empty.
+            return Conto.GetHashCode() + (CampoRedditi ?? string.Empty).GetHashCode() + (CampoIrap ?? string.Empty).GetHashCode();
         }
     }
 
