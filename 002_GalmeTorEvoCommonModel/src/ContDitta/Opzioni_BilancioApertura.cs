@@ -187,8 +187,8 @@ namespace GalmeTor.Evo.Common.Model.ContDitta
 		{
 			new PropertyColumnMapping("DefinitivoAnno","DefinitivoAnno", typeof(Byte), true),
 			new PropertyColumnMapping("DefinitivoAnnoPrecedente","DefinitivoAnnoPrecedente", typeof(Byte), true),
-			new PropertyColumnMapping("DefinitivoData","DefinitivoData", typeof(Byte), true),
-			new PropertyColumnMapping("DefinitivoUsername","DefinitivoUsername", typeof(Byte), true)
+			new PropertyColumnMapping("DefinitivoData","DefinitivoData", typeof(DateTime), true),
+			new PropertyColumnMapping("DefinitivoUsername","DefinitivoUsername", typeof(String), true)
 		};
 		
 		/// <summary>
@@ -272,15 +272,14 @@ namespace GalmeTor.Evo.Common.Model.ContDitta
 		
 		/// <summary>
 		/// Lock release for the year. It clears or sets DefinitivoAnno together with the release
-		/// details. The property names on the left are paired with the column names on the right,
-		/// which differ in this list.
+		/// details. Each property maps to the column of the same name.
 		/// </summary>
 		public static readonly  PropertyColumnMapping[] SetMappingsSbloccoAnno = new PropertyColumnMapping[]
 		{
 			new PropertyColumnMapping("DefinitivoAnno","DefinitivoAnno", typeof(Byte), true),
-			new PropertyColumnMapping("SbloccoAnno","SbloccoAnnoPrecedente", typeof(Byte), true),
-			new PropertyColumnMapping("SbloccoAnnoData","SbloccoAnnoPrecedenteData", typeof(DateTime), true),
-			new PropertyColumnMapping("SbloccoAnnoUsername","SbloccoAnnoPrecedenteUsername", typeof(String), true)
+			new PropertyColumnMapping("SbloccoAnno","SbloccoAnno", typeof(Byte), true),
+			new PropertyColumnMapping("SbloccoAnnoData","SbloccoAnnoData", typeof(DateTime), true),
+			new PropertyColumnMapping("SbloccoAnnoUsername","SbloccoAnnoUsername", typeof(String), true)
 		};
 		
 		/// <summary>
