@@ -90,7 +90,7 @@ namespace GalmeTor.Evo.Common.Model.ContDitta {
 protected bool Equals(SaldiBilancio_MacrovociXbrl other)
 {
 	// Amounts use double.Equals, so the match is exact and NaN equals NaN.
-	return _tabEnum == other._tabEnum && string.Equals(Apcr, other.Apcr) && string.Equals(CeeA, other.CeeA) && string.Equals(CeeD, other.CeeD) && Chiave == other.Chiave && Esercizio == other.Esercizio && ImportoAnno.Equals(other.ImportoAnno) && ImportoAnnoPrecedente.Equals(other.ImportoAnnoPrecedente) && string.Equals(Pe, other.Pe) && string.Equals(Tab, other.Tab) && string.Equals(TagXml, other.TagXml);
+	return TabEnumerator == other.TabEnumerator && string.Equals(Apcr, other.Apcr) && string.Equals(CeeA, other.CeeA) && string.Equals(CeeD, other.CeeD) && Chiave == other.Chiave && Esercizio == other.Esercizio && ImportoAnno.Equals(other.ImportoAnno) && ImportoAnnoPrecedente.Equals(other.ImportoAnnoPrecedente) && string.Equals(Pe, other.Pe) && string.Equals(Tab, other.Tab) && string.Equals(TagXml, other.TagXml);
 }
 
 public override bool Equals(object obj)
@@ -110,7 +110,7 @@ public override int GetHashCode()
 	// Multiplying by 397 can overflow, and unchecked lets it wrap instead of throwing.
 	unchecked
 	{
-		var hashCode = (int) _tabEnum;
+		var hashCode = (int) TabEnumerator;
 		hashCode = (hashCode * 397) ^ (Apcr != null ? Apcr.GetHashCode() : 0);
 		hashCode = (hashCode * 397) ^ (CeeA != null ? CeeA.GetHashCode() : 0);
 		hashCode = (hashCode * 397) ^ (CeeD != null ? CeeD.GetHashCode() : 0);
