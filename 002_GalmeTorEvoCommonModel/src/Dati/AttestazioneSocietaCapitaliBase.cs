@@ -242,6 +242,7 @@ namespace GalmeTor.Evo.Common.Model.Dati
 		/// stays fixed, so the database column does not move with it.
 		/// </summary>
 		public static readonly PropertyColumnMapping[] DefaultMappings = new PropertyColumnMapping[] {
+			 new PropertyColumnMapping(nameof(SocietaControlloSoci), "SocietaControlloSoci", typeof(int), true),
 			 new PropertyColumnMapping(nameof(Id), "Id", typeof(int), false),
 			 new PropertyColumnMapping(nameof(IdSocio), "IdSocio", typeof(string), true),
 			 new PropertyColumnMapping(nameof(IdDitta), "IdDitta", typeof(string), true),
@@ -343,6 +344,7 @@ namespace GalmeTor.Evo.Common.Model.Dati
 		/// DefaultMappings, or reads and writes will disagree on a column.
 		/// </summary>
 		public static readonly PropertyColumnMapping[] SetMappings = new PropertyColumnMapping[] {
+			 new PropertyColumnMapping(nameof(SocietaControlloSoci), "SocietaControlloSoci", typeof(int), true),
 			 new PropertyColumnMapping(nameof(IdSocio), "IdSocio", typeof(string), true),
 			 new PropertyColumnMapping(nameof(IdDitta), "IdDitta", typeof(string), true),
 			 new PropertyColumnMapping(nameof(SocietaDatiSbloccati), "SocietaDatiSbloccati", typeof(int), true),
@@ -443,6 +445,7 @@ namespace GalmeTor.Evo.Common.Model.Dati
 		/// inserted, or the reverse.
 		/// </summary>
 		public static readonly PropertyColumnMapping[] InsertMappings = new PropertyColumnMapping[] {
+			 new PropertyColumnMapping(nameof(SocietaControlloSoci), "SocietaControlloSoci", typeof(int), true),
 			 new PropertyColumnMapping(nameof(Id), "Id", typeof(int), false),
 			 new PropertyColumnMapping(nameof(IdSocio), "IdSocio", typeof(string), true),
 			 new PropertyColumnMapping(nameof(IdDitta), "IdDitta", typeof(string), true),
