@@ -132,10 +132,9 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
         {
             unchecked
             {
-                // Id and Predefinito are hashed even though Equals ignores them, so two equal
-                // parties can have different hashes.
-                var hashCode = Id;
-                hashCode = (hashCode*397) ^ Predefinito.GetHashCode();
+                // Only the five identifiers compared by Equals are hashed, so two equal
+                // parties have the same hash.
+                var hashCode = 0;
 				hashCode = (hashCode*397) ^ (EndPointId != null ? EndPointId.GetHashCode() : 0);
 				hashCode = (hashCode*397) ^ (EndPointCodice != null ? EndPointCodice.GetHashCode() : 0);
 				hashCode = (hashCode*397) ^ (PartyIdentificationId != null ? PartyIdentificationId.GetHashCode() : 0);
