@@ -145,7 +145,7 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
         {
             unchecked
             {
-                var hashCode = Id;
+                var hashCode = 0;
                 // A null CodiceRipartizioneAcquisti contributes 0. On a value this is the hash of
                 // the int it holds.
                 hashCode = (hashCode * 397) ^ (CodiceRipartizioneAcquisti.HasValue ? CodiceRipartizioneAcquisti.GetHashCode() : 0);
