@@ -86,7 +86,7 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
 		{
 			unchecked
 			{
-				var hashCode = Id;
+				var hashCode = 0;
 				hashCode = (hashCode * 397) ^ (Conto != null ? Conto.GetHashCode() : 0);
 				hashCode = (hashCode * 397) ^ (DareAvere != null ? DareAvere.GetHashCode() : 0);
 				hashCode = (hashCode * 397) ^ IdCont;
