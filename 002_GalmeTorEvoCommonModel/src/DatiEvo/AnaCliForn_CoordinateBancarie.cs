@@ -110,24 +110,24 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
         public string DescrizioneInCombo
         {
             get {
-                // The name is assigned only when it is non-empty. Without a name, what follows is
-                // appended to whatever the field already held.
-                if (!string.IsNullOrEmpty(NomeBanca)) _descrizioneInCombo = NomeBanca;
+                // The name is used only when it is non-empty. Without a name, what follows is
+                // appended to a copy of whatever the field holds; the field itself is not changed.
+                string descrizione = !string.IsNullOrEmpty(NomeBanca) ? NomeBanca : _descrizioneInCombo;
                 if (!string.IsNullOrEmpty(Iban))
                 {
-                    if(!string.IsNullOrEmpty(_descrizioneInCombo)) { 
-                      _descrizioneInCombo += Environment.NewLine;
+                    if(!string.IsNullOrEmpty(descrizione)) { 
+                      descrizione += Environment.NewLine;
                     }
-                    _descrizioneInCombo += " - " + Iban;
+                    descrizione += " - " + Iban;
 
                 }
                 else
                 {
-                    if (!string.IsNullOrEmpty(Abi) || !string.IsNullOrEmpty(Cab)) _descrizioneInCombo += Environment.NewLine;
-                    if (!string.IsNullOrEmpty(Abi)) _descrizioneInCombo += " - Abi:" + Abi;
-                    if (!string.IsNullOrEmpty(Cab)) _descrizioneInCombo += " - Cab:" + Cab;
+                    if (!string.IsNullOrEmpty(Abi) || !string.IsNullOrEmpty(Cab)) descrizione += Environment.NewLine;
+                    if (!string.IsNullOrEmpty(Abi)) descrizione += " - Abi:" + Abi;
+                    if (!string.IsNullOrEmpty(Cab)) descrizione += " - Cab:" + Cab;
                 }
-                return _descrizioneInCombo; 
+                return descrizione; 
             }
             set { _descrizioneInCombo = value; }
         }
