@@ -23,19 +23,19 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
         }
 
         /// <summary>
-        /// Mixes in Id and untrimmed names while Equals ignores Id and trims, so two equal
-        /// instances can produce different hash codes; hash-based collections may not find them.
+        /// Uses the same fields as Equals, ignoring Id and trimming names, so equal
+        /// instances produce the same hash code.
         /// </summary>
         public override int GetHashCode()
         {
             unchecked
             {
-                var hashCode = Id;
+                var hashCode = 0;
                 // Unset dates are floored to 01/01/1900 by the getter, so they all hash alike.
                 hashCode = (hashCode*397) ^ CessatoRapportoDal.GetHashCode();
-                hashCode = (hashCode*397) ^ (Denominazione != null ? Denominazione.GetHashCode() : 0);
-                hashCode = (hashCode*397) ^ (Nome != null ? Nome.GetHashCode() : 0);
-                hashCode = (hashCode*397) ^ (RagSocCognome != null ? RagSocCognome.GetHashCode() : 0);
+                hashCode = (hashCode*397) ^ (Denominazione != null ? Denominazione.Trim().GetHashCode() : 0);
+                hashCode = (hashCode*397) ^ (Nome != null ? Nome.Trim().GetHashCode() : 0);
+                hashCode = (hashCode*397) ^ (RagSocCognome != null ? RagSocCognome.Trim().GetHashCode() : 0);
                 return hashCode;
             }
         }
