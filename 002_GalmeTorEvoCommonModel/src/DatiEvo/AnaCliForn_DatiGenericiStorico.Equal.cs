@@ -20,14 +20,13 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
         }
 
         /// <summary>
-        /// Includes Id, which Equals ignores, and leaves out Eliminato, which Equals compares, so
-        /// equal records may hash differently.
+        /// Uses the same fields that Equals compares, so equal records hash alike.
         /// </summary>
         public override int GetHashCode()
         {
             unchecked
             {
-                var hashCode = Id;
+                var hashCode = Eliminato.GetHashCode();
                 hashCode = (hashCode*397) ^ Al.GetHashCode();
                 hashCode = (hashCode*397) ^ Dal.GetHashCode();
                 hashCode = (hashCode*397) ^ (Denominazione != null ? Denominazione.GetHashCode() : 0);
