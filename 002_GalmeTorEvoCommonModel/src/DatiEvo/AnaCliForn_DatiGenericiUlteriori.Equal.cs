@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using GalmeTor.Evo.Common.Model.Function;
 
 namespace GalmeTor.Evo.Common.Model.DatiEvo
@@ -18,10 +19,10 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
                 vStato = HomePage == other.HomePage && CodiceEori == other.CodiceEori && NascitaCap == other.NascitaCap && NascitaCitta == other.NascitaCitta &&
                          NascitaData == other.NascitaData && NascitaProv == other.NascitaProv && NascitaRegione == other.NascitaRegione && NascitaRegioneCod == other.NascitaRegioneCod &&
                          Sesso == other.Sesso;
-                // Note is compared only when every other field matches. Trim throws if either Note
-                // is still null because it was never set.
+                // Note is compared only when every other field matches. A Note that was never set
+                // counts as empty.
                 if (vStato)
-                    vStato = Note.Trim().EqualsExcludingWhitespace(other.Note.Trim());
+                    vStato = (Note ?? "").Trim().EqualsExcludingWhitespace((other.Note ?? "").Trim());
 
             }
             return vStato;
@@ -36,24 +37,23 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
         }
 
         /// <summary>
-        /// Id is hashed but not compared, and Note is hashed as stored while Equals ignores
-        /// whitespace, so equal instances can hash differently.
+        /// Id is not hashed because it is not compared, Note is hashed without whitespace, and
+        /// only the fields that make IsDaSalvare true are hashed, with null and "" alike, so
+        /// records that are empty by their content all share one hash code.
         /// </summary>
         public override int GetHashCode()
         {
             unchecked
             {
-                var hashCode = Id;
-                hashCode = (hashCode*397) ^ (HomePage != null ? HomePage.GetHashCode() : 0);
-                hashCode = (hashCode*397) ^ (CodiceEori != null ? CodiceEori.GetHashCode() : 0);
-                hashCode = (hashCode*397) ^ (NascitaCap != null ? NascitaCap.GetHashCode() : 0);
-                hashCode = (hashCode*397) ^ (NascitaCitta != null ? NascitaCitta.GetHashCode() : 0);
+                var hashCode = 0;
+                hashCode = (hashCode*397) ^ (!string.IsNullOrEmpty(HomePage) ? HomePage.GetHashCode() : 0);
+                hashCode = (hashCode*397) ^ (!string.IsNullOrEmpty(CodiceEori) ? CodiceEori.GetHashCode() : 0);
+                hashCode = (hashCode*397) ^ (!string.IsNullOrEmpty(NascitaCap) ? NascitaCap.GetHashCode() : 0);
+                hashCode = (hashCode*397) ^ (!string.IsNullOrEmpty(NascitaCitta) ? NascitaCitta.GetHashCode() : 0);
                 hashCode = (hashCode*397) ^ NascitaData.GetHashCode();
-                hashCode = (hashCode*397) ^ (NascitaProv != null ? NascitaProv.GetHashCode() : 0);
-                hashCode = (hashCode*397) ^ (NascitaRegione != null ? NascitaRegione.GetHashCode() : 0);
-                hashCode = (hashCode*397) ^ (NascitaRegioneCod != null ? NascitaRegioneCod.GetHashCode() : 0);
-                hashCode = (hashCode*397) ^ (Note != null ? Note.GetHashCode() : 0);
-                hashCode = (hashCode*397) ^ Sesso;
+                hashCode = (hashCode*397) ^ (!string.IsNullOrEmpty(NascitaProv) ? NascitaProv.GetHashCode() : 0);
+                hashCode = (hashCode*397) ^ (!string.IsNullOrEmpty(NascitaRegioneCod) ? NascitaRegioneCod.GetHashCode() : 0);
+                hashCode = (hashCode*397) ^ new string((Note ?? "").Where(c => !char.IsWhiteSpace(c)).ToArray()).GetHashCode();
                 return hashCode;
             }
         }
