@@ -311,7 +311,7 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
         {
             unchecked
             {
-                int hashCode = Id;
+                int hashCode = 0;
                 // double.GetHashCode works on the bit pattern, so 0.0 and -0.0, which compare
                 // equal with ==, can give different hash values.
                 hashCode = (hashCode * 397) ^ AliquotaCassaOrdine.GetHashCode();
