@@ -115,8 +115,8 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
       }
 
       /// <summary>
-      /// Id is mixed into the hash but Equals does not compare it. Two rows that are Equals yet
-      /// have different Ids give different hashes, so hashed lookups by content can miss.
+      /// Hashes the same content fields that Equals compares, so rows that are Equals share a
+      /// hash whatever their Ids.
       /// </summary>
       public override int GetHashCode()
       {
@@ -124,7 +124,7 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
          // throwing.
          unchecked
          {
-            int hashCode = this.Id;
+            int hashCode = 0;
             hashCode = (hashCode * 397) ^ this.Al.GetHashCode();
             hashCode = (hashCode * 397) ^ this.Dal.GetHashCode();
             hashCode = (hashCode * 397) ^ this.AliquotaCassaOrdine.GetHashCode();
