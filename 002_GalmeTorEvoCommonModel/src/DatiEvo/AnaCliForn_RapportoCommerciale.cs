@@ -83,7 +83,7 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
 
         /// <summary>
         /// The field starts as "", so Sconti is not null on a new instance. Equals calls Trim on
-        /// it, so after null is assigned, Equals throws a NullReferenceException.
+        /// it only when it is not null, so a null value equals only another null value.
         /// </summary>
         private string _sconto = "";
 
@@ -339,6 +339,10 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
                                                                         };
 
         #region Metodi
+        private static string NormalizzaSconti(string sconti)
+        {
+            return sconti == null ? null : sconti.Trim().Replace("%", "");
+        }
         /// <summary>
         /// Compares the credit limit, the link Ids and the discounts. Id, Eliminato, DataModifica,
         /// UtenteModifica, IdAnaCliForn_Anagrafica and every Guid are left out.
@@ -352,7 +356,7 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
                    IdAnaCliForn_Agente == other.IdAnaCliForn_Agente &&
                    IdAnaCliForn_Struttura_IncaricatoTrasporto == other.IdAnaCliForn_Struttura_IncaricatoTrasporto &&
                    IdAnaCliForn_Struttura_Porto == other.IdAnaCliForn_Struttura_Porto &&
-                   Sconti.Trim().Replace("%", "") == other.Sconti.Trim().Replace("%", "");
+                   NormalizzaSconti(Sconti) == NormalizzaSconti(other.Sconti);
         }
 
         /// <summary>
@@ -375,7 +379,7 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
         {
             unchecked
             {
-                int hashCode = Id;
+                int hashCode = 0;
                 // A null nullable field contributes 0, the same as a null string in the other
                 // fields.
                 hashCode = (hashCode * 397) ^ (Fido.HasValue ? Fido.GetHashCode() : 0);
@@ -391,9 +395,9 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
                            (IdAnaCliForn_Struttura_IncaricatoTrasporto.HasValue ? IdAnaCliForn_Struttura_IncaricatoTrasporto.GetHashCode() : 0);
 
                 hashCode = (hashCode * 397) ^ (IdAnaCliForn_Struttura_Porto.HasValue ? IdAnaCliForn_Struttura_Porto.GetHashCode() : 0);
-                // The hash uses the raw Sconti text, while Equals compares the trimmed text with
-                // the percent signs removed.
-                hashCode = (hashCode * 397) ^ (Sconti != null ? Sconti.GetHashCode() : 0);
+                // The hash uses the trimmed Sconti text with the percent signs removed, as Equals
+                // does.
+                hashCode = (hashCode * 397) ^ (Sconti != null ? NormalizzaSconti(Sconti).GetHashCode() : 0);
                 return hashCode;
             }
         }
