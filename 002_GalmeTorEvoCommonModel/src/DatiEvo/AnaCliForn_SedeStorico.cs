@@ -186,10 +186,10 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
         {
             // Combines fields by multiply-by-397-then-xor; unchecked lets the multiplication wrap
             // on int overflow instead of throwing. A null string contributes 0. For example, with
-            // Id 1 and a null Cap the second step yields 1 * 397 ^ 0 = 397.
+            // a null Cap the second step yields 0 * 397 ^ 0 = 0.
             unchecked
             {
-                var hashCode = Id;
+                var hashCode = 0;
                 hashCode = (hashCode * 397) ^ (Cap != null ? Cap.GetHashCode() : 0);
                 hashCode = (hashCode * 397) ^ (Citta != null ? Citta.GetHashCode() : 0);
                 hashCode = (hashCode * 397) ^ (Frazione != null ? Frazione.GetHashCode() : 0);
