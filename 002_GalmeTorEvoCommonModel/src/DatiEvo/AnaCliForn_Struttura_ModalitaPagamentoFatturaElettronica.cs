@@ -21,11 +21,11 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
 
         /// <summary>
         /// Equality is by Codice and by Descrizione with surrounding spaces trimmed. Id is not
-        /// compared. A null Descrizione on this object throws NullReferenceException.
+        /// compared. A null Descrizione is equal only to another null Descrizione.
         /// </summary>
         protected bool Equals(AnaCliForn_Struttura_ModalitaPagamentoFatturaElettronica other)
         {
-            return Codice == other.Codice && Descrizione.Trim() == other.Descrizione.Trim();
+            return Codice == other.Codice && Descrizione?.Trim() == other.Descrizione?.Trim();
         }
 
         public override bool Equals(object obj)
@@ -37,16 +37,16 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
         }
 
         /// <summary>
-        /// The hash includes Id and the untrimmed Descrizione, while Equals ignores Id and trims.
-        /// Equal objects can therefore hash differently.
+        /// The hash uses Codice and the trimmed Descrizione, matching Equals, which ignores Id.
+        /// Equal objects therefore hash the same.
         /// </summary>
         public override int GetHashCode()
         {
             unchecked
             {
-                int hashCode = Id;
+                int hashCode = 0;
                 hashCode = (hashCode * 397) ^ (Codice != null ? Codice.GetHashCode() : 0);
-                hashCode = (hashCode * 397) ^ (Descrizione != null ? Descrizione.GetHashCode() : 0);
+                hashCode = (hashCode * 397) ^ (Descrizione != null ? Descrizione.Trim().GetHashCode() : 0);
                 return hashCode;
             }
         }
