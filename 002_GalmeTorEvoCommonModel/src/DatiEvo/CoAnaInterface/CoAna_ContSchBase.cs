@@ -330,7 +330,7 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo.CoAnaInterface
             new PropertyColumnMapping("IdCo", "IdCo", typeof(long), true, false),
             new PropertyColumnMapping("DataDoc", "DataDoc", typeof(DateTime), true),
             new PropertyColumnMapping("NumeDoc", "NumeDoc", typeof(string), true),
-            new PropertyColumnMapping("NumePro", "NumePro", typeof(int), true),
+            new PropertyColumnMapping("NumePro", "NumePro", typeof(long), true),
 
             new PropertyColumnMapping("EscludiApplicazioneRegola", "EscludiApplicazioneRegola", typeof(int), true),
 
@@ -376,7 +376,7 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo.CoAnaInterface
             new PropertyColumnMapping("IdCo", "IdCo", typeof(long), true, false),
             new PropertyColumnMapping("DataDoc", "DataDoc", typeof(DateTime), true),
             new PropertyColumnMapping("NumeDoc", "NumeDoc", typeof(string), true),
-            new PropertyColumnMapping("NumePro", "NumePro", typeof(int), true),
+            new PropertyColumnMapping("NumePro", "NumePro", typeof(long), true),
 
             new PropertyColumnMapping("EscludiApplicazioneRegola", "EscludiApplicazioneRegola", typeof(int), true),
 
