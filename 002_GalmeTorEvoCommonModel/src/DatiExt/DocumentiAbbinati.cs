@@ -64,15 +64,15 @@ namespace GalmeTor.Evo.Common.Model.DatiExt
 		public void SetPathGb(string pathGb) => PathGb = pathGb;
 
 		/// <summary>
-		/// Reads fill the obsolete File property from the column, so FileSenzaPathGb stays null
-		/// after a read unless it is set separately.
+		/// Reads fill FileSenzaPathGb from the File column, so FilePath and later updates use the
+		/// stored relative name.
 		/// </summary>
 		public static PropertyColumnMapping[] DefaultMappings = {
 			new PropertyColumnMapping("Anno", "Anno", typeof(int), true)
 			, new PropertyColumnMapping("Descrizione", "Descrizione", typeof(string), true)
 			, new PropertyColumnMapping("DescrizioneEvo", "DescrizioneEvo", typeof(string), true)
 			, new PropertyColumnMapping("ElementoRif", "ElementoRif", typeof(string), true)
-			, new PropertyColumnMapping("File", "File", typeof(string), true)
+			, new PropertyColumnMapping(nameof(FileSenzaPathGb), "File", typeof(string), true)
 			, new PropertyColumnMapping("Id", "Id", typeof(int), true)
 			, new PropertyColumnMapping("IdApp", "IdApp", typeof(int), true)
 			, new PropertyColumnMapping("Provenienza", "Provenienza", typeof(string), true)
