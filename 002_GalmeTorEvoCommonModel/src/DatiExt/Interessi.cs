@@ -20,7 +20,7 @@ namespace GalmeTor.Evo.Common.Model.DatiExt
             new PropertyColumnMapping("Anno", "Anno", typeof(long)),
             new PropertyColumnMapping("Data", "Data", typeof(DateTime)),
             new PropertyColumnMapping("Descrizione", "Descrizione", typeof(string)),
-            new PropertyColumnMapping("Importo", "Importo", typeof(int)),
+            new PropertyColumnMapping("Importo", "Importo", typeof(double)),
             new PropertyColumnMapping("Percettore", "Percettore", typeof(string)),
             new PropertyColumnMapping("Progressivo", "Progressivo", typeof(int)),
             new PropertyColumnMapping("SorgenteGestione", "SorgenteGestione", typeof(string)),
