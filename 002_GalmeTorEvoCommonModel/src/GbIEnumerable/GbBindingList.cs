@@ -109,10 +109,8 @@ namespace GalmeTor.Evo.Common.Model.GbIEnumerable
         /// <param name="t"></param>
         public virtual new void Add(T t)
         {
-            // base.Add already runs the overridden InsertItem, which raises ItemAdded; this second
-            // notification means subscribers get two events per Add.
+            // base.Add already runs the overridden InsertItem, which raises ItemAdded.
             base.Add(t);
-            OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, Count - 1));
         }
         /// <summary>
         /// 
@@ -120,10 +118,11 @@ namespace GalmeTor.Evo.Common.Model.GbIEnumerable
         /// <param name="t"></param>
         public virtual new void Remove(T t)
         {
+            Int32 index = IndexOf(t);
             base.Remove(t);
-            // Index is always reported as 0, whatever position the item had; the removal itself
+            // The position the item held before removal is reported; the removal itself
             // also runs through the base RemoveItem path.
-            OnListChanged(new ListChangedEventArgs(ListChangedType.ItemDeleted, 0));
+            OnListChanged(new ListChangedEventArgs(ListChangedType.ItemDeleted, index));
         }
         /// <summary>
         /// 
@@ -142,9 +141,8 @@ namespace GalmeTor.Evo.Common.Model.GbIEnumerable
         public virtual new void RemoveItem(Int32 index)
         {
             base.RemoveItem(index);
-            // The index reported is the new last position, not the removed one; for a removal at 0
-            // from 3 items it reports 1.
-            OnListChanged(new ListChangedEventArgs(ListChangedType.ItemDeleted, Count - 1));
+            // The index reported is the removed position.
+            OnListChanged(new ListChangedEventArgs(ListChangedType.ItemDeleted, index));
         }
         /// <summary>
         /// 
@@ -152,10 +150,8 @@ namespace GalmeTor.Evo.Common.Model.GbIEnumerable
         /// <param name="e"></param>
         protected override void OnAddingNew(AddingNewEventArgs e)
         {
+            // The new item is announced once it is inserted, through InsertItem.
             base.OnAddingNew(e);
-            // Fires before the new item is inserted, so the index is the last existing slot, or -1
-            // on an empty list.
-            OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, Count - 1));
         }
         /// <summary>
         /// 
@@ -203,10 +199,7 @@ namespace GalmeTor.Evo.Common.Model.GbIEnumerable
         /// <returns></returns>
         protected override object AddNewCore()
         {
-            // Raised before the item exists, so the index is Count - 1 of the old list (-1 when
-            // empty); base.AddNewCore then inserts through InsertItem, which raises a second
-            // ItemAdded.
-            OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, this.Count - 1));
+            // base.AddNewCore inserts through InsertItem, which raises ItemAdded.
             return base.AddNewCore();
         }
         /// <summary>
@@ -228,7 +221,6 @@ namespace GalmeTor.Evo.Common.Model.GbIEnumerable
         public virtual new void Insert(int index, T value)
         {
             base.Insert(index, value);
-            OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));
         }
 
         /// <summary>
@@ -247,8 +239,7 @@ namespace GalmeTor.Evo.Common.Model.GbIEnumerable
         /// <returns></returns>
         public virtual new object AddNew()
         {
-            // Same ordering as AddNewCore: the announced index precedes the actual insertion.
-            OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, this.Count - 1));
+            // base.AddNew inserts through InsertItem, which raises ItemAdded.
             return base.AddNew();
         }
 
@@ -368,9 +359,10 @@ namespace GalmeTor.Evo.Common.Model.GbIEnumerable
             // ToList forces the ordering over the current items before ResetItems clears them; a
             // lazy sequence would be read after the list was emptied.
             ResetItems(cachedOrderByExpressions[cacheKey](originalList).ToList());
-            // ResetItems bypasses the overridden notifications, so this single reset is the only
-            // change signal a bound control receives.
+            // ResetItems bypasses the overridden notifications, so a reset is raised on both the
+            // base event and this class's ListChanged.
             ResetBindings();
+            OnListChanged(new ListChangedEventArgs(ListChangedType.Reset, -1));
         }
         /// <summary>
         /// 
@@ -419,6 +411,16 @@ namespace GalmeTor.Evo.Common.Model.GbIEnumerable
             get
             {
                 return true;
+            }
+        }
+        /// <summary>
+        /// 
+        /// </summary>
+        protected override bool IsSortedCore
+        {
+            get
+            {
+                return sortProperty != null;
             }
         }
         /// <summary>
