@@ -14,7 +14,7 @@ namespace GalmeTor.Evo.Common.Model.GbUtils
         where T : class, new()
     {
         /// <summary>
-        /// -1 means no current row; the setter of CurrentIndex accepts values from -1 to Count.
+        /// -1 means no current row; the setter of CurrentIndex accepts values from -1 to Count - 1.
         /// </summary>
         private int _currentIndex;
 
@@ -41,7 +41,7 @@ namespace GalmeTor.Evo.Common.Model.GbUtils
         {
             get
             {
-                if (Count == 0)
+                if (Count == 0 || _currentIndex == -1)
                     return null;
 
                 return base[_currentIndex];
@@ -86,11 +86,11 @@ namespace GalmeTor.Evo.Common.Model.GbUtils
             }
             set
             {
-                // Count itself passes this check, but base[Count] below then throws; -1 is the
-                // only value that clears the current row.
-                if (value > Count || value < -1)
+                // Only indexes of existing rows pass this check; -1 is the only value that clears
+                // the current row.
+                if (value >= Count || value < -1)
                 {
-                    throw new ArgumentNullException($"Indicare un indice compreso tra -1 e {Count}");
+                    throw new ArgumentNullException($"Indicare un indice compreso tra -1 e {Count - 1}");
                 }
 
                 if (OnIndexChanging(ModelMovingOperation.IndexChanged))
@@ -122,8 +122,14 @@ namespace GalmeTor.Evo.Common.Model.GbUtils
             // The flag silences both the changing and changed events of the nested CurrentIndex
             // set, so one move raises one pair of events, not two.
             _suppressIndexChangeEvents = true;
-            CurrentIndex = index;
-            _suppressIndexChangeEvents = false;
+            try
+            {
+                CurrentIndex = index;
+            }
+            finally
+            {
+                _suppressIndexChangeEvents = false;
+            }
         }
 
         /// <summary> Restituisce True se l'indice corrente è l'ultimo per questa lista.</summary>
@@ -181,8 +187,8 @@ namespace GalmeTor.Evo.Common.Model.GbUtils
         {
             if (OnIndexChanging(ModelMovingOperation.FirstItem))
             {
-                // On an empty list base[0] throws, because index 0 is within the allowed range but
-                // has no row.
+                // On an empty list the CurrentIndex setter rejects index 0, because it has no
+                // row.
                 SetIndexSuppressEvents(0);
                 OnIndexChanged(ModelMovingOperation.FirstItem);
             }
@@ -191,9 +197,8 @@ namespace GalmeTor.Evo.Common.Model.GbUtils
         /// <summary> Indica se l'indice corrente indica il primo elemento della lista.</summary>
         public bool Bof()
         {
-            // At -1 this is false, so PreviousItem would request index -2 and the CurrentIndex
-            // setter throws.
-            return CurrentIndex == 0;
+            // At -1 this is true as well, so PreviousItem reports CannotGoBack instead of moving.
+            return CurrentIndex <= 0;
         }
 
         /** <summary> Passa al precedente elemento eseguendo ciò:
