@@ -43,9 +43,9 @@ namespace GalmeTor.Evo.Common.Model.Generiche
 			{
 				// Parses an Italian address of the form street, CAP, comune, province, with the
 				// province as the last two characters. Example: "Via Roma 10 00100 Roma RM" gives
-				// Provincia "RM", Comune "Roma", Cap "00100" and Indirizzo "Via Roma 10". Replace
-				// removes every occurrence, so a comune name that also appears in the street is
-				// stripped from Indirizzo too.
+				// Provincia "RM", Comune "Roma", Cap "00100" and Indirizzo "Via Roma 10". Only the
+				// trailing comune is removed, so a comune name that also appears in the street is
+				// kept in Indirizzo.
 				if (IsIvaItaliana && !string.IsNullOrEmpty(_indirizzoTmp))
 				{
 					try
@@ -55,7 +55,7 @@ namespace GalmeTor.Evo.Common.Model.Generiche
 						value = value.Substring(0, value.Length - 2).Trim();
 						var x = value.ToList().FindLastIndex(char.IsNumber);
 						Comune = value.Substring(x + 1).Trim();
-						value = value.Replace(Comune, string.Empty).Trim();
+						value = value.Substring(0, x + 1).Trim();
 						Cap = Right(value, 5);
 						value = value.Replace(Cap, string.Empty);
 						Indirizzo = value.Trim();

@@ -44,7 +44,7 @@ namespace GalmeTor.Evo.Common.Tests.Model
             Assert.Equal("RM", ind.Provincia);
             Assert.Equal("ROMA", ind.Comune);
             Assert.Equal("00100", ind.Cap);
-            Assert.Equal("VIA  10", ind.Indirizzo);
+            Assert.Equal("VIA ROMA 10", ind.Indirizzo);
 
             var estero = new PartitaIvaOnlineControlResponse.IndirizzoResponse("1 Rue X 75001 Paris", "FR");
             Assert.Equal("1 Rue X 75001 Paris", estero.Indirizzo);
