@@ -79,6 +79,10 @@ namespace GalmeTor.Evo.Common.Model.Tab
 					this._regimiContabili = ((IEnumerable<string>)this.RegimiContabili.Split(new char[1] { ';' })).ToList<string>();
 				return this._regimiContabili;
 			}
+			set
+			{
+				this._regimiContabili = value;
+			}
 		}
 
 		/// <summary>
