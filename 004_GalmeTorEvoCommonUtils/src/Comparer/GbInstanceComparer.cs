@@ -152,9 +152,9 @@ namespace GalmeTor.Evo.Common.Utils.Comparer
                                     // The element's own runtime type decides between the direct
                                     // comparison and the recursive comparison, not the declared
                                     // element type of the collection.
-                                    var elementAType = elementA.GetType();
+                                    var elementAType = elementA != null ? elementA.GetType() : null;
 
-                                    if (CanDirectlyCompare(elementAType))
+                                    if (elementAType != null && CanDirectlyCompare(elementAType))
                                     {
                                         if (!AreValuesEqual(elementA, elementB))
                                         {
@@ -270,9 +270,9 @@ namespace GalmeTor.Evo.Common.Utils.Comparer
                                     var elementA = valueAasIEnumerable.ElementAt(index);
                                     var elementB = valueBasIEnumerable.ElementAt(index);
 
-                                    var elementAType = elementA.GetType();
+                                    var elementAType = elementA != null ? elementA.GetType() : null;
 
-                                    if (CanDirectlyCompare(elementAType))
+                                    if (elementAType != null && CanDirectlyCompare(elementAType))
                                     {
                                         if (!AreValuesEqualV1(elementA, elementB, elementAType))
                                         {
@@ -427,13 +427,16 @@ namespace GalmeTor.Evo.Common.Utils.Comparer
         /// <returns></returns>
         private static GbEqualsSkipPropertyAttribute GetGbEqualsSkipPropertyAttribute(PropertyInfo pInfo)
         {
-            // The lookup and the add are two separate dictionary steps on a shared static cache.
-            if (!_dicSkipProp.ContainsKey(pInfo))
+            // The lookup and the add on the shared static cache run under one lock.
+            lock (_dicSkipProp)
             {
-                _dicSkipProp.Add(pInfo, PropertyAttributeHelper.GetAttribute<GbEqualsSkipPropertyAttribute>(pInfo));
-            }
+                if (!_dicSkipProp.ContainsKey(pInfo))
+                {
+                    _dicSkipProp.Add(pInfo, PropertyAttributeHelper.GetAttribute<GbEqualsSkipPropertyAttribute>(pInfo));
+                }
 
-            return _dicSkipProp[pInfo];
+                return _dicSkipProp[pInfo];
+            }
         }
 
         /// <summary>
@@ -443,13 +446,16 @@ namespace GalmeTor.Evo.Common.Utils.Comparer
         /// <returns>Lista di property info</returns>
         private static List<PropertyInfo> GetListaPropInfo(Type t)
         {
-            if (!_dicPropInfo.ContainsKey(t))
+            lock (_dicPropInfo)
             {
-                // Only readable properties are kept, because the value of each one is read through
-                // GetValue.
-                _dicPropInfo.Add(t, t.GetProperties(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public).Where(p => p.CanRead).ToList());
+                if (!_dicPropInfo.ContainsKey(t))
+                {
+                    // Only readable properties are kept, because the value of each one is read through
+                    // GetValue.
+                    _dicPropInfo.Add(t, t.GetProperties(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public).Where(p => p.CanRead).ToList());
+                }
+                return _dicPropInfo[t];
             }
-            return _dicPropInfo[t];
         }
 
         /// <summary>
