@@ -138,11 +138,12 @@ namespace GalmeTor.Evo.Common.Utils.ExtensionMethod
 
                                     if (value != null)
                                     {
-                                        // The new list has the source list's runtime type, not the
-                                        // destination property's type. Assigning it further down
-                                        // therefore fails unless that type is assignable to the
-                                        // property.
-                                        IEnumerable listalocal = (IEnumerable)Activator.CreateInstance(source.GetType().GetProperty(destPropertyInfo.Name).GetValue(source, null).GetType());
+                                        // The new list has the source list's runtime type (for an
+                                        // array, a List of its element type that is turned back into
+                                        // an array when assigned), not the destination property's
+                                        // type. Assigning it further down therefore fails unless
+                                        // that type is assignable to the property.
+                                        IEnumerable listalocal = (IEnumerable)Activator.CreateInstance(value.GetType().IsArray ? typeof(List<>).MakeGenericType(value.GetType().GetElementType()) : source.GetType().GetProperty(destPropertyInfo.Name).GetValue(source, null).GetType());
                                         foreach (var item in value)
                                         {
                                             // Built-in items such as numbers, strings or enums are
@@ -204,7 +205,7 @@ namespace GalmeTor.Evo.Common.Utils.ExtensionMethod
 
                                         // A null source list leaves the destination property
                                         // unchanged rather than setting it to null.
-                                        destPropertyInfo.SetValue(destination, listalocal, null);
+                                        destPropertyInfo.SetValue(destination, value.GetType().IsArray ? listalocal.GetType().GetMethod("ToArray").Invoke(listalocal, null) : listalocal, null);
                                     }
                                 }
                             }
@@ -217,12 +218,12 @@ namespace GalmeTor.Evo.Common.Utils.ExtensionMethod
                                 {
                                     object innerDest = Activator.CreateInstance(destPropertyInfo.PropertyType);
 
-                                    // The destination's PropertyInfo is read against the source
-                                    // object. Reflection throws unless source is an instance of
-                                    // the type that declares the property.
-                                    if (destPropertyInfo.GetValue(source, null) != null)
+                                    // The source value is read through the source's own property
+                                    // of the same name.
+                                    PropertyInfo sourcePropertyInfo = source.GetType().GetProperty(destPropertyInfo.Name);
+                                    if (sourcePropertyInfo != null && sourcePropertyInfo.GetValue(source, null) != null)
                                     {
-                                        CopyPropertiesRecoursiveV1(destPropertyInfo.GetValue(source, null), innerDest);
+                                        CopyPropertiesRecoursiveV1(sourcePropertyInfo.GetValue(source, null), innerDest);
 
                                         // When the source value is null, the destination keeps
                                         // whatever it already held.
@@ -299,8 +300,8 @@ namespace GalmeTor.Evo.Common.Utils.ExtensionMethod
                         }
                     }
 
-                    var newItem = Activator.CreateInstance(genericTypeArgumentsList[0]);
-                    CopyPropertiesRecoursiveV1(item, newItem);
+                    var newItem = genericTypeArgumentsList[0].IsBuiltinV1() ? item : Activator.CreateInstance(genericTypeArgumentsList[0]);
+                    if (!genericTypeArgumentsList[0].IsBuiltinV1()) CopyPropertiesRecoursiveV1(item, newItem);
                     destination.GetType().GetMethod("Add").Invoke(destination, new[] { newItem });
                 }
             }
@@ -448,7 +449,7 @@ namespace GalmeTor.Evo.Common.Utils.ExtensionMethod
 
                                     if (value != null)
                                     {
-                                        IEnumerable listalocal = (IEnumerable)Activator.CreateInstance(source.GetType().GetProperty(destPropertyInfo.Name).GetValue(source, null).GetType());
+                                        IEnumerable listalocal = (IEnumerable)Activator.CreateInstance(value.GetType().IsArray ? typeof(List<>).MakeGenericType(value.GetType().GetElementType()) : source.GetType().GetProperty(destPropertyInfo.Name).GetValue(source, null).GetType());
                                         foreach (var item in value)
                                         {
                                             if (IsBuiltin(item.GetType()))
@@ -500,7 +501,7 @@ namespace GalmeTor.Evo.Common.Utils.ExtensionMethod
                                             }
                                         }
 
-                                        destPropertyInfo.SetValue(destination, listalocal, null);
+                                        destPropertyInfo.SetValue(destination, value.GetType().IsArray ? listalocal.GetType().GetMethod("ToArray").Invoke(listalocal, null) : listalocal, null);
                                     }
                                 }
                             }
@@ -510,9 +511,10 @@ namespace GalmeTor.Evo.Common.Utils.ExtensionMethod
                                 {
                                     object innerDest = Activator.CreateInstance(destPropertyInfo.PropertyType);
 
-                                    if (destPropertyInfo.GetValue(source, null) != null)
+                                    PropertyInfo sourcePropertyInfo = source.GetType().GetProperty(destPropertyInfo.Name);
+                                    if (sourcePropertyInfo != null && sourcePropertyInfo.GetValue(source, null) != null)
                                     {
-                                        CopyPropertiesRecoursive(destPropertyInfo.GetValue(source, null), innerDest);
+                                        CopyPropertiesRecoursive(sourcePropertyInfo.GetValue(source, null), innerDest);
 
                                         if (destination.GetType().GetProperty(destPropertyInfo.Name) != null)
                                         {
@@ -576,8 +578,8 @@ namespace GalmeTor.Evo.Common.Utils.ExtensionMethod
                         }
                     }
 
-                    var newItem = Activator.CreateInstance(genericTypeArgumentsList[0]);
-                    CopyPropertiesRecoursive(item, newItem);
+                    var newItem = IsBuiltin(genericTypeArgumentsList[0]) ? item : Activator.CreateInstance(genericTypeArgumentsList[0]);
+                    if (!IsBuiltin(genericTypeArgumentsList[0])) CopyPropertiesRecoursive(item, newItem);
                     destination.GetType().GetMethod("Add").Invoke(destination, new[] { newItem });
                 }
             }
@@ -688,12 +690,19 @@ namespace GalmeTor.Evo.Common.Utils.ExtensionMethod
         #region Spannamento Oggetti
         /// <summary>
         /// Calls action(value, owner) for every list element and every property value, then
-        /// descends into non-built-in values. No record of visited objects is kept, so a shared
-        /// object is visited each time it is reached.
+        /// descends into non-built-in values. Only the objects on the current path are recorded,
+        /// so a shared object is visited each time it is reached.
         /// </summary>
         public static void IterateAllProperties(object t, Action<object, object> action)
         {
+            IterateAllProperties(t, action, new List<object>());
+        }
+
+        private static void IterateAllProperties(object t, Action<object, object> action, List<object> path)
+        {
             if (t == null) return;
+            if (path.Any(x => ReferenceEquals(x, t))) return;
+            path.Add(t);
 
             if (t.IsEnumerableV1())
             {
@@ -702,7 +711,7 @@ namespace GalmeTor.Evo.Common.Utils.ExtensionMethod
                 foreach (var item in enumerable)
                 {
                     action(item, t);
-                    IterateAllProperties(item, action);
+                    IterateAllProperties(item, action, path);
                 }
             }
             else
@@ -716,10 +725,12 @@ namespace GalmeTor.Evo.Common.Utils.ExtensionMethod
                     {
                         var value = property.GetValue(t, null);
                         action(value, t);
-                        if (!IsBuiltin(property.PropertyType)) IterateAllProperties(value, action);
+                        if (!IsBuiltin(property.PropertyType)) IterateAllProperties(value, action, path);
                     }
                 }
             }
+
+            path.RemoveAt(path.Count - 1);
         }
 
         /// <summary>
@@ -766,7 +777,7 @@ namespace GalmeTor.Evo.Common.Utils.ExtensionMethod
                     {
                         continue;
                     }
-                    else
+                    else if (item is IList)
                     {
                         action(item);
                     }
@@ -778,9 +789,9 @@ namespace GalmeTor.Evo.Common.Utils.ExtensionMethod
             }
             else
             {
-                // The root, and any object reached through a non-list property, is passed to
-                // action here. Only list elements get action at the point where they are marked
-                // visited.
+                // The root, and any other object that is not a list, is passed to action here.
+                // Only list elements that are themselves lists get action at the point where they
+                // are marked visited.
                 action(obj);
 
                 var propInfoList = GetListPropInfo(obj.GetType());
@@ -816,7 +827,7 @@ namespace GalmeTor.Evo.Common.Utils.ExtensionMethod
                             {
                                 continue;
                             }
-                            else
+                            else if (item is IList)
                             {
                                 action(item);
                             }

@@ -102,6 +102,13 @@ namespace GalmeTor.Evo.Common.Tests.Utils
             Assert.Contains("Via Roma 1", valori);
             Assert.Contains("Torino", valori);
             Assert.Contains("sorgente", valori);
+
+            // A child that points back to its parent ends the walk instead of recursing forever.
+            var radice = new Nodo { Nome = "radice" };
+            radice.Figli.Add(new Nodo { Nome = "figlio", Padre = radice });
+            valori.Clear();
+            ReflectionUtils.IterateAllProperties(radice, (valore, padre) => valori.Add(valore));
+            Assert.Contains("figlio", valori);
         }
 
         [Fact]
