@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.Linq;
 
 namespace GalmeTor.Evo.Common.Utils.FileIO {
@@ -46,13 +47,21 @@ namespace GalmeTor.Evo.Common.Utils.FileIO {
                 remoItems.RemoveAll(x => x == string.Empty || 
                                          x.Contains("<DIR>"));
 
-                // The first two tokens form the date and time, for example "01/02/2020 10:30". The
+                // The first two tokens form the date and time, for example "01/02/2020 10:30", plus a
+                // following AM/PM marker when the console prints one. The
                 // rest joined with single spaces is the name, so runs of spaces inside names
                 // collapse.
                 string dataTmp =
                     $"{remoItems[0]} {remoItems[1]}";
+                int inizioNome = 2;
+                if (remoItems.Count > 3 &&
+                    (string.Equals(remoItems[2], CultureInfo.CurrentCulture.DateTimeFormat.AMDesignator, StringComparison.OrdinalIgnoreCase) ||
+                     string.Equals(remoItems[2], CultureInfo.CurrentCulture.DateTimeFormat.PMDesignator, StringComparison.OrdinalIgnoreCase))) {
+                    dataTmp = $"{dataTmp} {remoItems[2]}";
+                    inizioNome = 3;
+                }
                 string nomeTmp = string.Empty;
-                for (int i = 2; i < remoItems.Count; i++) {
+                for (int i = inizioNome; i < remoItems.Count; i++) {
                     nomeTmp =
                         $"{nomeTmp} {remoItems[i]}";
                 }
