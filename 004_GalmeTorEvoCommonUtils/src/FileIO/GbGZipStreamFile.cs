@@ -48,7 +48,7 @@ namespace GalmeTor.Evo.Common.Utils.FileIO
                 if ((File.GetAttributes(fileToCompress.FullName) & FileAttributes.Hidden) != FileAttributes.Hidden
                     & fileToCompress.Extension != ".gz")
                 {
-                    if (!Directory.Exists(Path.GetDirectoryName(outFileName)))
+                    if (!string.IsNullOrEmpty(Path.GetDirectoryName(outFileName)) && !Directory.Exists(Path.GetDirectoryName(outFileName)))
                     {
                         Directory.CreateDirectory(Path.GetDirectoryName(outFileName));
                     }
