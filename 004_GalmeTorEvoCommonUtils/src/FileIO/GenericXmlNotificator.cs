@@ -23,7 +23,9 @@ namespace GalmeTor.Evo.Common.Utils.FileIO
         private List<FileSystemEventHandler> _listaFileSystemEventHandler = new List<FileSystemEventHandler>();
         private string _pathFileXml;
         private System.Timers.Timer _timer;
-        private bool _updating;
+        private volatile bool _updating;
+        private readonly object _sync = new object();
+        private string _lastWrittenXml;
         /// <summary>
         /// True once WithTimer has been called and until RemoveTimer runs.
         /// </summary>
@@ -106,7 +108,21 @@ namespace GalmeTor.Evo.Common.Utils.FileIO
             {
                 return;
             }
-            LoadFromFile();
+            lock (_sync)
+            {
+                try
+                {
+                    // Skip the change event raised by our own last write.
+                    if (_lastWrittenXml != null && File.ReadAllText(_pathFileXml) == _lastWrittenXml)
+                    {
+                        return;
+                    }
+                }
+                catch (IOException)
+                {
+                }
+                LoadFromFile();
+            }
         }
 
         public void RemoveTimer()
@@ -253,9 +269,14 @@ namespace GalmeTor.Evo.Common.Utils.FileIO
                     return;
                 }
 
-                using (var streamWriter = File.CreateText(_pathFileXml))
+                lock (_sync)
                 {
-                    streamWriter.Write(_item.Serialize());
+                    var xml = _item.Serialize();
+                    using (var streamWriter = File.CreateText(_pathFileXml))
+                    {
+                        streamWriter.Write(xml);
+                    }
+                    _lastWrittenXml = xml;
                 }
 
                 _updating = false;
