@@ -132,10 +132,10 @@ namespace GalmeTor.Evo.Common.Utils.Function
 
         public static string GetExecutingDirectoryName()
         {
-            // CodeBase is a file URI; the replace turns encoded spaces back, while other escaped
-            // characters stay encoded.
+            // CodeBase is a file URI; LocalPath gives the path with all escaped characters
+            // turned back.
             var uri = new Uri(System.Reflection.Assembly.GetEntryAssembly().GetName().CodeBase);
-            var dir = new FileInfo(uri.AbsolutePath).Directory.FullName;
+            var dir = new FileInfo(uri.LocalPath).Directory.FullName;
             return dir.Replace("%20", " "); // Fondamentale mettere il replace del Uri in quanto restituisce il path del programma in UrlEncode
         }
 
