@@ -353,7 +353,7 @@ namespace GalmeTor.Evo.Common.Utils.Function
                     return;
                 }
 
-                startInfo.FileName = VERSO_GS;
+                startInfo.FileName = Path.Combine(startInfo.WorkingDirectory, VERSO_GS);
                 // PDFACompatibilityPolicy=1 lets Ghostscript drop features PDF/A forbids instead
                 // of aborting. Both paths are quoted so spaces in them are accepted.
                 startInfo.Arguments = string.Format(
@@ -409,13 +409,14 @@ namespace GalmeTor.Evo.Common.Utils.Function
 
                 var processo = Process.Start(startInfo);
 
-                // The wait is capped at 60 s. If Ghostscript is still running, execution simply
-                // continues and the output may be incomplete.
-                processo.WaitForExit(60000);
+                // The wait is capped at 60 s. If Ghostscript is still running, the output is
+                // treated as not created.
+                bool terminato = processo.WaitForExit(60000);
 
                 //PDFER-8131 Se rilevato essere troppo veloce ad uscire rispetto a salvataggio file....
 
                 Thread.Sleep(3000);
+                int codiceUscita = terminato ? processo.ExitCode : -1;
                 processo.Dispose();
                 processo = null;
 
@@ -423,9 +424,9 @@ namespace GalmeTor.Evo.Common.Utils.Function
                                                                     , MethodBase.GetCurrentMethod().DeclaringType.Name
                                                                     , MethodBase.GetCurrentMethod().Name);
 
-                // This is the only check that the conversion produced anything. Ghostscript's exit
-                // code is not read.
-                if (!File.Exists(pdfAFileName)) throw new FileNotFoundException("File " + pdfAFileName + " non creato.");
+                // The conversion counts as done only if Ghostscript exited in time with code 0
+                // and the output file exists.
+                if (!terminato || codiceUscita != 0 || !File.Exists(pdfAFileName)) throw new FileNotFoundException("File " + pdfAFileName + " non creato.");
 
                 if (pdfAFileNameTSC.Length > 0)
                 {

@@ -190,6 +190,11 @@ namespace GalmeTor.Evo.Common.Tests.Utils
             string allegatoA = Path.Combine(_dir, "archivio", "allegato_A.pdf");
             PdfFunctions.ConvertPdfToPdfA(allegato, allegatoA, pathGB);
             Assert.Equal(new[] { "Allegato" }, PdfTestFiles.PageTexts(allegatoA));
+
+            // A file Ghostscript cannot read is not converted, though Ghostscript leaves an output behind.
+            string rotto = Path.Combine(_dir, "rotto.pdf");
+            File.WriteAllText(rotto, "non un pdf");
+            Assert.Throws<FileNotFoundException>(() => PdfFunctions.ConvertPdfToPdfA(rotto, Path.Combine(_dir, "archivio", "rotto_A.pdf"), pathGB));
         }
 
         /// <summary>A stand-in program of stubs/bin, found above the test folder.</summary>
