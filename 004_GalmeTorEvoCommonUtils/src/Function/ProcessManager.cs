@@ -113,11 +113,11 @@ namespace GalmeTor.Evo.Common.Utils.Function
             // Converto le stringhe in oggetti, per rendere + leggibile il codice
             List<StatoDrive> drivers = righeDaControllare.Select(x => new StatoDrive(x)).ToList();
             // Carico il primo valore che corrisponde (se esiste!)
-            string pathUNC = drivers.Find(x => x.Drive == path)?.UNCName ?? string.Empty;
+            string pathUNC = drivers.Find(x => x.Drive == drive.TrimEnd('\\'))?.UNCName ?? string.Empty;
 
 
-            // Empty when path is null or empty, has no root, or equals no two-character drive
-            // column such as "Z:".
+            // Empty when path is null or empty, has no root, or its root matches no two-character
+            // drive column such as "Z:".
             return pathUNC;
         }
 
@@ -137,7 +137,7 @@ namespace GalmeTor.Evo.Common.Utils.Function
                     // lookup uses.
                     string basePath =
                         GetUNCPath(dirInfo.FullName.Substring(0, 2));
-                    if (path.Contains(basePath))
+                    if (path.StartsWith(basePath + @"\", StringComparison.Ordinal))
                     {
                         // Strip the base path from the name and store
                         //  the remaining path.
