@@ -167,9 +167,9 @@ namespace GalmeTor.Evo.Common.Utils.Merger
                 Directory.CreateDirectory(mergingDirectory);
             }
 
-            // The order number prefixes the name, e.g. "3_report.pdf". File.Copy throws if that
+            // The zero-padded order number prefixes the name, e.g. "0000000003_report.pdf". File.Copy throws if that
             // name already exists.
-            var pathDestination = Path.Combine(mergingDirectory, string.Concat(fileNameOrder, "_", fileName));
+            var pathDestination = Path.Combine(mergingDirectory, string.Concat(fileNameOrder.ToString("D10"), "_", fileName));
             File.Copy(pathFile, pathDestination);
             return true;
         }

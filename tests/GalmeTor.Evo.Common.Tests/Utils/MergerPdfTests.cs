@@ -17,11 +17,11 @@ namespace GalmeTor.Evo.Common.Tests.Utils
                 string a = PdfTestFiles.Create(Path.Combine(dir, "a.pdf"), "A1");
                 string b = PdfTestFiles.Create(Path.Combine(dir, "b.pdf"), "B1", "B2", "B3");
                 string c = PdfTestFiles.Create(Path.Combine(dir, "c.pdf"), "C1");
-                Assert.True(MergerPdf.MoveFileToDefaultMergingDirectory(pathGb, c, 3));
+                Assert.True(MergerPdf.MoveFileToDefaultMergingDirectory(pathGb, c, 10));
                 Assert.True(MergerPdf.MoveFileToDefaultMergingDirectory(pathGb, a, 1));
                 Assert.True(MergerPdf.MoveFileToDefaultMergingDirectory(pathGb, b, 2));
                 string mergingDirectory = Path.Combine(pathGb, "MergeTemp");
-                Assert.Equal(new[] { "1_a.pdf", "2_b.pdf", "3_c.pdf" }, Directory.GetFiles(mergingDirectory).Select(Path.GetFileName).OrderBy(n => n));
+                Assert.Equal(new[] { "0000000001_a.pdf", "0000000002_b.pdf", "0000000010_c.pdf" }, Directory.GetFiles(mergingDirectory).Select(Path.GetFileName).OrderBy(n => n));
 
                 MergerPdf.MergeFiles(mergingDirectory, Path.Combine(dir, "stampe"), "unito.pdf", true, true);
 
