@@ -45,10 +45,23 @@ namespace GalmeTor.Evo.Common.Utils.Pdf
             if (!tempFileInfo.Exists)
                 throw new InvalidOperationException(string.Format("Errore in fase di creazione del file temporaneo {0} inesistente o inaccessibile", tempFileInfo.FullName));
 
-            // If conversion throws, the source remains only under the _PDFAToConv name.
-            bool res = DoConvert(tempFileInfo, new FileInfo(file));
+            // If conversion fails, the source is moved back to its original name.
+            bool res;
+            try
+            {
+                res = DoConvert(tempFileInfo, new FileInfo(file));
+            }
+            catch
+            {
+                if (!File.Exists(file))
+                    tempFileInfo.MoveTo(file);
+                throw;
+            }
 
-            tempFileInfo.Delete();
+            if (res)
+                tempFileInfo.Delete();
+            else if (!File.Exists(file))
+                tempFileInfo.MoveTo(file);
 
             return res;
         }
@@ -91,8 +104,9 @@ namespace GalmeTor.Evo.Common.Utils.Pdf
         {
             _pdfCreator.cConvertFile(pdf.FullName, originalFile.FullName, "PDF/A-1b");
 
-            // Success means only that the COM call did not throw.
-            return true;
+            // Success means the COM call did not throw and the output file exists.
+            originalFile.Refresh();
+            return originalFile.Exists;
         }
 
         private bool Start()
