@@ -45,7 +45,8 @@ namespace GalmeTor.Evo.Common.Utils.Tipi.GbReminderNameSpace.Implementation.Acti
         {
             _listMemento.DoActionWithoutCollecting(() =>
             {
-                _listApp.Insert(_indexToAdd, _toRemove);
+                if (_indexToAdd >= 0)
+                    _listApp.Insert(_indexToAdd, _toRemove);
                 _toDo = true;
             });
         }
