@@ -33,7 +33,7 @@ namespace GalmeTor.Evo.Common.Utils.Tipi
         {
             get
             {
-                if (AllowNegativeCurrentItem && _currentIndex < 0) return null;
+                if (_currentIndex < 0) return null;
                 if (Count == 0) return default(T);
                 return this[_currentIndex];
             }
@@ -69,10 +69,10 @@ namespace GalmeTor.Evo.Common.Utils.Tipi
             get { return _currentIndex; }
             set
             {
-                // Count itself passes this check, so Count is accepted here but the indexer below
-                // throws for it. Values below -1 are let through when AllowNegativeCurrentItem is
-                // true and then take the this[] branch and throw.
-                if (value > Count || (value < -1 && !AllowNegativeCurrentItem))
+                // Count itself is rejected here, since it is past the last element. Values below
+                // -1 are let through when AllowNegativeCurrentItem is true and then take the this[]
+                // branch and throw.
+                if (value >= Count || (value < -1 && !AllowNegativeCurrentItem))
                 {
                     throw new ArgumentNullException(string.Format("Indicare un indice compreso tra -1 e {0}", Count));
                 }
@@ -102,11 +102,17 @@ namespace GalmeTor.Evo.Common.Utils.Tipi
         {
 
             // The flag is set before the move so the setter raises no events, and callers raise
-            // their own single NextItem/LastItem/etc. pair instead. An exception from the setter
-            // leaves the flag set, which silences every later event.
+            // their own single NextItem/LastItem/etc. pair instead. The flag is cleared even when
+            // the setter throws.
             _suppressIndexChangeEvents = true;
-            CurrentIndex = index;
-            _suppressIndexChangeEvents = false;
+            try
+            {
+                CurrentIndex = index;
+            }
+            finally
+            {
+                _suppressIndexChangeEvents = false;
+            }
         }
 
         public bool Eof()
@@ -163,8 +169,8 @@ namespace GalmeTor.Evo.Common.Utils.Tipi
 
         public bool Bof()
         {
-            // This is true only at index 0, so with no selection (-1) PreviousItem moves to -2.
-            return CurrentIndex == 0;
+            // This is true at index 0 and with no selection (-1), so PreviousItem never goes below -1.
+            return CurrentIndex <= 0;
         }
 
         public void PreviousItem()
