@@ -29,9 +29,8 @@ namespace GalmeTor.Evo.Common.Utils.Tipi
         {
             get
             {
-                // With AllowNegativeCurrentItem an index of -1 means nothing is selected and gives
-                // default(T).
-                if (AllowNegativeCurrentItem && CurrentIndex < 0) return default(T);
+                // An index of -1 means nothing is selected and gives default(T).
+                if (CurrentIndex < 0) return default(T);
                 if (this.Count == 0) return default(T);
                 return this[_currentIndex];
             }
@@ -64,9 +63,8 @@ namespace GalmeTor.Evo.Common.Utils.Tipi
             get { return _currentIndex; }
             set
             {
-                // Count itself is accepted, one past the last item, and would make the indexer
-                // below throw.
-                if (value > this.Count || (value < -1 && !AllowNegativeCurrentItem))
+                // Count itself is rejected, since it is past the last item.
+                if (value >= this.Count || (value < -1 && !AllowNegativeCurrentItem))
                 {
                     throw new ArgumentNullException(String.Format("Indicare un indice compreso tra -1 e {0}",
                         this.Count));
@@ -90,8 +88,14 @@ namespace GalmeTor.Evo.Common.Utils.Tipi
         public void SetIndexSuppressEvents(int index)
         {
             _suppressIndexChangeEvents = true;
-            CurrentIndex = index;
-            _suppressIndexChangeEvents = false;
+            try
+            {
+                CurrentIndex = index;
+            }
+            finally
+            {
+                _suppressIndexChangeEvents = false;
+            }
         }
         /// <summary>
         /// Indica se il cursore sta puntando all'ultimo record. Restituisce true se la classe non contiene righe.
@@ -160,13 +164,13 @@ namespace GalmeTor.Evo.Common.Utils.Tipi
         }
 
         /// <summary>
-        /// Indica se il cursore sta puntando al primo record. Invoca CurrentIndex == 0.
+        /// Indica se il cursore sta puntando al primo record. Invoca CurrentIndex <= 0.
         /// </summary>
         /// <returns></returns>
         public bool Bof()
         {
-            // Only index 0 counts as the start; at -1 PreviousItem would try -2.
-            return CurrentIndex == 0;
+            // Index 0, or -1 with nothing selected, counts as the start.
+            return CurrentIndex <= 0;
         }
 
         /// <summary>
