@@ -239,10 +239,8 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
         {
             unchecked
             {
-                // Id seeds the hash but Equals ignores Id, so two records equal by fields yet with
-                // different Ids hash differently; Situazione is hashed but not compared either.
-                // Don't use these records as dictionary or set keys on that basis.
-                var hashCode = Id;
+                // Id and Situazione are left out, as Equals ignores them.
+                var hashCode = 0;
 				hashCode = (hashCode*397) ^ (CodCliForn != null ? CodCliForn.GetHashCode() : 0);
 				hashCode = (hashCode*397) ^ (CodiceFiscale != null ? CodiceFiscale.GetHashCode() : 0);
 				hashCode = (hashCode*397) ^ (ContoCliente != null ? ContoCliente.GetHashCode() : 0);
@@ -250,7 +248,6 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
 				hashCode = (hashCode*397) ^ (CodiceStatoPI != null ? CodiceStatoPI.GetHashCode() : 0);
 				hashCode = (hashCode*397) ^ (PartitaIva != null ? PartitaIva.GetHashCode() : 0);
 				hashCode = (hashCode*397) ^ Provenienza;
-				hashCode = (hashCode*397) ^ Situazione;
 				hashCode = (hashCode*397) ^ DocRiepilogativoCliente;
 				hashCode = (hashCode*397) ^ DocRiepilogativoFornitore;
 				hashCode = (hashCode*397) ^ ClienteNonIva;
