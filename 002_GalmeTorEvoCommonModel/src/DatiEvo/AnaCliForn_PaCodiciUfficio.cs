@@ -325,7 +325,7 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
         {
             unchecked
             {
-                int hashCode = Id;
+                int hashCode = 0;
                 hashCode = (hashCode * 397) ^ Predefinito.GetHashCode();
                 // The API getter returns the upper-cased value, so the hash is computed on the
                 // same form that Equals compares.
