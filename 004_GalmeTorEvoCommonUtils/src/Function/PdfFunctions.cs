@@ -413,7 +413,7 @@ namespace GalmeTor.Evo.Common.Utils.Function
                 // treated as not created.
                 bool terminato = processo.WaitForExit(60000);
 
-                //PDFER-8131 Se rilevato essere troppo veloce ad uscire rispetto a salvataggio file....
+                //Se rilevato essere troppo veloce ad uscire rispetto a salvataggio file....
 
                 Thread.Sleep(3000);
                 int codiceUscita = terminato ? processo.ExitCode : -1;
