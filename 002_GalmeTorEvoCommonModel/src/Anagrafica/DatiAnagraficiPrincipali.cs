@@ -143,29 +143,30 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica
         /// </summary>
         private bool IsStringEqual(string str1, string str2)
         {
-            // After notNull neither pp nor pp2 can be null, so the null checks below that use pp
-            // or pp2 never match; the rules in effect come from the raw str1 and str2 operands.
-            string pp = notNull(str1);
-            string pp2 = notNull(str2);
+            // After notNull neither checkStr1 nor checkStr2 can be null, so the null checks below
+            // that use them never match; the rules in effect come from the raw str1 and str2
+            // operands.
+            string checkStr1 = notNull(str1);
+            string checkStr2 = notNull(str2);
 
-            if (pp == null && pp2 == null)
+            if (checkStr1 == null && checkStr2 == null)
                 return true;
 
-            if (pp == string.Empty && pp2 == string.Empty)
+            if (checkStr1 == string.Empty && checkStr2 == string.Empty)
                 return true;
 
-            if ((pp == string.Empty && pp2 == null) || (str1 == null && pp2 == string.Empty))
+            if ((checkStr1 == string.Empty && checkStr2 == null) || (str1 == null && checkStr2 == string.Empty))
                 return true;
 
             // Example: "" against "0" is equal, and so is "0" against "" (str1 is "0", str2 is
             // null or empty); two non-empty strings still need an exact, case-sensitive match.
-            if ((pp == string.Empty && pp2 == "0") || (str1 == "0" && pp2 == string.Empty))
+            if ((checkStr1 == string.Empty && checkStr2 == "0") || (str1 == "0" && checkStr2 == string.Empty))
                 return true;
 
-            if ((pp == null && pp2 == "0") || (str1 == "0" && pp2 == null))
+            if ((checkStr1 == null && checkStr2 == "0") || (str1 == "0" && checkStr2 == null))
                 return true;
 
-            return string.Equals(pp, pp2);
+            return string.Equals(checkStr1, checkStr2);
         }
 
         private string notNull(string val)

@@ -147,10 +147,10 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
             // Principale != 1 takes every value other than 1 as non-principal. The current list is
             // used only when no history entry is valid on the date, even if the history has
             // entries for other dates.
-            var aa = ListaSedeStorico?.Where(x => x.Principale != 1 && x.Eliminato == 0 && x.Dal <= dataValidita && x.Al >= dataValidita);
-            if (aa != null && aa.Any())
+            var ulterioriSediValide = ListaSedeStorico?.Where(x => x.Principale != 1 && x.Eliminato == 0 && x.Dal <= dataValidita && x.Al >= dataValidita);
+            if (ulterioriSediValide != null && ulterioriSediValide.Any())
             {
-                foreach (var item in aa)
+                foreach (var item in ulterioriSediValide)
                 {
                     sedeP = new AnaCliForn_Sede();
                     sedeP.EsteroStatoCod = item.EsteroStatoCod;

@@ -372,7 +372,7 @@ namespace GalmeTor.Evo.Common.Model.GbIEnumerable
         /// <param name="cacheKey"></param>
         private void CreateOrderByMethod(PropertyDescriptor prop, string orderByMethodName, string cacheKey)
         {
-            ParameterExpression originalListP = Expression.Parameter(typeof(GbBindingList<T>), "listaBella");
+            ParameterExpression originalListP = Expression.Parameter(typeof(GbBindingList<T>), "lista");
             ParameterExpression xValue = Expression.Parameter(typeof(T), "x");
 
             //Get property x.xxx
@@ -621,7 +621,7 @@ namespace GalmeTor.Evo.Common.Model.GbIEnumerable
         /// <param name="cacheKey"></param>
         private void CreateOrderByMethod(List<OrderByExpression> prop, string orderByMethodName, string cacheKey)
         {
-            var originalListP = Expression.Parameter(typeof(GbBindingList<T>), "listaBella");
+            var originalListP = Expression.Parameter(typeof(GbBindingList<T>), "lista");
             var xValue = Expression.Parameter(typeof(T), "x");
             Expression orderByMethodCall = null;
             //Get property x.xxx

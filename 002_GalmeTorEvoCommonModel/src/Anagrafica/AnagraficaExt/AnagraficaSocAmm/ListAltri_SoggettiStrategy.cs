@@ -216,11 +216,11 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica.AnagraficaExt.AnagraficaSocAmm
             {
                 if (ListSoci.Any())
                 {
-                    List<Anagrafica_Soci> xx = ListSoci.Where(x => !x.SocioEscluso).ToList();
-                    double somma = ToDoubleRound3(xx.Sum(x => x.ValoreQuota));
+                    List<Anagrafica_Soci> sociNonEsclusi = ListSoci.Where(x => !x.SocioEscluso).ToList();
+                    double somma = ToDoubleRound3(sociNonEsclusi.Sum(x => x.ValoreQuota));
                     // Snaps the total to 100 when it is within 0.005, and only when there are at
                     // least two partners, so the total of a single partner is never adjusted.
-                    if (xx.Count > 1 && Math.Abs(somma - 100) < 0.005)
+                    if (sociNonEsclusi.Count > 1 && Math.Abs(somma - 100) < 0.005)
                     {
                         return 100;
                     }
@@ -240,9 +240,9 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica.AnagraficaExt.AnagraficaSocAmm
                     // Tolerance of 0.05 points, which absorbs rounding of several shares each held
                     // to three decimals; for example 33.333 * 3 = 99.999 is reported as 100.
                     double percQuadratura = 0.05;
-                    List<Anagrafica_Soci> xx = ListSoci.Where(x => !x.SocioEscluso).ToList();
-                    double somma = ToDoubleRound3(xx.Sum(x => x.PercPartecipazione));
-                    if (xx.Count > 1 && Math.Abs(somma - 100) < percQuadratura)
+                    List<Anagrafica_Soci> sociNonEsclusi = ListSoci.Where(x => !x.SocioEscluso).ToList();
+                    double somma = ToDoubleRound3(sociNonEsclusi.Sum(x => x.PercPartecipazione));
+                    if (sociNonEsclusi.Count > 1 && Math.Abs(somma - 100) < percQuadratura)
                     {
                         return 100;
                     }
@@ -262,9 +262,9 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica.AnagraficaExt.AnagraficaSocAmm
             {
                 //aggiungo partecipazione arrotondamenti perchè ragionano con centesimi di euro
                 double percQuadratura = 0.05;
-                List<Anagrafica_Soci> xx = ListSoci.Where(x => !x.SocioEscluso).ToList();
-                double somma = ToDoubleRound3(xx.Sum(x => x.PercPartecipazione));
-                if (xx.Count > 1 && Math.Abs(somma - 100) < percQuadratura)
+                List<Anagrafica_Soci> sociNonEsclusi = ListSoci.Where(x => !x.SocioEscluso).ToList();
+                double somma = ToDoubleRound3(sociNonEsclusi.Sum(x => x.PercPartecipazione));
+                if (sociNonEsclusi.Count > 1 && Math.Abs(somma - 100) < percQuadratura)
                 {
                     return 100;
                 }
