@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.Threading;
+using GalmeTor.Evo.Common.Model.Anagrafica;
 using GalmeTor.Evo.Common.Model.DatiEvo;
 using GalmeTor.Evo.Common.Model.Dto;
 using GalmeTor.Evo.Common.Model.GbEnum;
@@ -26,13 +27,24 @@ namespace GalmeTor.Evo.Common.Tests.Model
         }
 
         [Fact]
+        public void ContattoCopyKeepsItsKeyAndText()
+        {
+            var contatto = new Anagrafica_Contatto("Mario", "Rossi", "0612345", "m@rossi.it") { Contatto = "Mario Rossi", CodDitta = "D001", Id = 7, Sub = 2 };
+
+            var copia = new Anagrafica_Contatto(contatto);
+
+            Assert.Equal(contatto, copia);
+            Assert.Equal("Mario Rossi", copia.ToString());
+        }
+
+        [Fact]
         public void PartitaIvaOnlineAddressIsSplitForItaly()
         {
             var ind = new PartitaIvaOnlineControlResponse.IndirizzoResponse("VIA ROMA 10 00100 ROMA RM", "IT");
             Assert.Equal("RM", ind.Provincia);
             Assert.Equal("ROMA", ind.Comune);
             Assert.Equal("00100", ind.Cap);
-            Assert.Equal("VIA  10", ind.Indirizzo);
+            Assert.Equal("VIA ROMA 10", ind.Indirizzo);
 
             var estero = new PartitaIvaOnlineControlResponse.IndirizzoResponse("1 Rue X 75001 Paris", "FR");
             Assert.Equal("1 Rue X 75001 Paris", estero.Indirizzo);
