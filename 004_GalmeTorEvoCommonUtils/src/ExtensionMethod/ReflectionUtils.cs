@@ -143,7 +143,7 @@ namespace GalmeTor.Evo.Common.Utils.ExtensionMethod
                                         // an array when assigned), not the destination property's
                                         // type. Assigning it further down therefore fails unless
                                         // that type is assignable to the property.
-                                        IEnumerable listalocal = (IEnumerable)Activator.CreateInstance(value.GetType().IsArray ? typeof(List<>).MakeGenericType(value.GetType().GetElementType()) : source.GetType().GetProperty(destPropertyInfo.Name).GetValue(source, null).GetType());
+                                        IEnumerable listalocal = (IEnumerable)Activator.CreateInstance(value.GetType().IsArray ? typeof(List<>).MakeGenericType(value.GetType().GetElementType()) : value.GetType());
                                         foreach (var item in value)
                                         {
                                             // Built-in items such as numbers, strings or enums are
@@ -300,8 +300,13 @@ namespace GalmeTor.Evo.Common.Utils.ExtensionMethod
                         }
                     }
 
-                    var newItem = genericTypeArgumentsList[0].IsBuiltinV1() ? item : Activator.CreateInstance(genericTypeArgumentsList[0]);
-                    if (!genericTypeArgumentsList[0].IsBuiltinV1()) CopyPropertiesRecoursiveV1(item, newItem);
+                    // Built-in elements such as strings or numbers are added as they are.
+                    var newItem = item;
+                    if (!genericTypeArgumentsList[0].IsBuiltinV1())
+                    {
+                        newItem = Activator.CreateInstance(genericTypeArgumentsList[0]);
+                        CopyPropertiesRecoursiveV1(item, newItem);
+                    }
                     destination.GetType().GetMethod("Add").Invoke(destination, new[] { newItem });
                 }
             }
@@ -449,7 +454,7 @@ namespace GalmeTor.Evo.Common.Utils.ExtensionMethod
 
                                     if (value != null)
                                     {
-                                        IEnumerable listalocal = (IEnumerable)Activator.CreateInstance(value.GetType().IsArray ? typeof(List<>).MakeGenericType(value.GetType().GetElementType()) : source.GetType().GetProperty(destPropertyInfo.Name).GetValue(source, null).GetType());
+                                        IEnumerable listalocal = (IEnumerable)Activator.CreateInstance(value.GetType().IsArray ? typeof(List<>).MakeGenericType(value.GetType().GetElementType()) : value.GetType());
                                         foreach (var item in value)
                                         {
                                             if (IsBuiltin(item.GetType()))
@@ -578,8 +583,13 @@ namespace GalmeTor.Evo.Common.Utils.ExtensionMethod
                         }
                     }
 
-                    var newItem = IsBuiltin(genericTypeArgumentsList[0]) ? item : Activator.CreateInstance(genericTypeArgumentsList[0]);
-                    if (!IsBuiltin(genericTypeArgumentsList[0])) CopyPropertiesRecoursive(item, newItem);
+                    // Built-in elements such as strings or numbers are added as they are.
+                    var newItem = item;
+                    if (!IsBuiltin(genericTypeArgumentsList[0]))
+                    {
+                        newItem = Activator.CreateInstance(genericTypeArgumentsList[0]);
+                        CopyPropertiesRecoursive(item, newItem);
+                    }
                     destination.GetType().GetMethod("Add").Invoke(destination, new[] { newItem });
                 }
             }
