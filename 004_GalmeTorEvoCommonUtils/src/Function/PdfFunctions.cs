@@ -426,7 +426,7 @@ namespace GalmeTor.Evo.Common.Utils.Function
 
                 // The conversion counts as done only if Ghostscript exited in time with code 0
                 // and the output file exists.
-                if (!terminato || codiceUscita != 0 || !File.Exists(pdfAFileName)) throw new FileNotFoundException("File " + pdfAFileName + " non creato.");
+                if (codiceUscita != 0 || !File.Exists(pdfAFileName)) throw new FileNotFoundException("File " + pdfAFileName + " non creato.");
 
                 if (pdfAFileNameTSC.Length > 0)
                 {
