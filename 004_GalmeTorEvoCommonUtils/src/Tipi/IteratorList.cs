@@ -22,13 +22,13 @@ namespace GalmeTor.Evo.Common.Utils.Tipi
             : base(list)
         {
             // The snapshot is taken at construction, so Changed and the undo methods have a
-            // baseline. The parameterless constructor does not take one.
+            // baseline. The parameterless constructor takes one of the empty list.
             InternalSave();
         }
 
         public IteratorList() : base()
         {
-
+            InternalSave();
         }
 
 
@@ -329,7 +329,7 @@ namespace GalmeTor.Evo.Common.Utils.Tipi
             set
             {
 
-                if (value > Count || (value < -1 && !AllowNegativeCurrentItem))
+                if (value >= Count || (value < -1 && !AllowNegativeCurrentItem))
                 {
                     throw new ArgumentNullException(
                         string.Format("Indicare un indice compreso tra -1 e {0}", Count));
@@ -338,7 +338,7 @@ namespace GalmeTor.Evo.Common.Utils.Tipi
                 {
                     _currentIndex = value;
 
-                    if (_currentIndex == -1)
+                    if (_currentIndex < 0)
                     {
                         _current = null;
                     }
@@ -359,9 +359,16 @@ namespace GalmeTor.Evo.Common.Utils.Tipi
         {
             // The flag is read by OnIndexChanging and OnIndexChanged. While it is set, both skip
             // the handlers, and OnIndexChanging returns true so the assignment always goes ahead.
+            // The flag is cleared even when the setter throws.
             _suppressIndexChangeEvents = true;
-            CurrentIndex = index;
-            _suppressIndexChangeEvents = false;
+            try
+            {
+                CurrentIndex = index;
+            }
+            finally
+            {
+                _suppressIndexChangeEvents = false;
+            }
         }
 
         /// <summary>
@@ -436,9 +443,8 @@ namespace GalmeTor.Evo.Common.Utils.Tipi
 
         public bool Bof()
         {
-            // With no selection, the index is -1, so Bof is false and PreviousItem would try to
-            // move to -2.
-            return CurrentIndex == 0;
+            // This is true at index 0 and with no selection, so PreviousItem never goes below -1.
+            return CurrentIndex <= 0;
         }
 
 
@@ -637,8 +643,7 @@ namespace GalmeTor.Evo.Common.Utils.Tipi
         {
             get
             {
-                // The live list is compared with the saved snapshot. Before any save, for example
-                // after the parameterless constructor, the snapshot is null.
+                // The live list is compared with the saved snapshot.
                 return !this.IsEqualTo(ListaStatoPrecedente);
             }
         }

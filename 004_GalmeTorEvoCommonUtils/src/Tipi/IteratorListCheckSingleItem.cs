@@ -186,14 +186,14 @@ namespace GalmeTor.Evo.Common.Utils.Tipi
             get { return _currentIndex; }
             set
             {
-                if (value > Count || (value < -1 && !AllowNegativeCurrentItem))
+                if (value >= Count || (value < -1 && !AllowNegativeCurrentItem))
                 {
                     throw new ArgumentNullException(string.Format("Indicare un indice compreso tra -1 e {0}", Count));
                 }
                 if (OnIndexChanging(value < 0 ? MovingOperation.SelectItem : MovingOperation.IndexSelect))
                 {
                     _currentIndex = value;
-                    if (_currentIndex == -1)
+                    if (_currentIndex < 0)
                     {
                         _current = null;
                         _previousStateItem = null;
@@ -218,10 +218,16 @@ namespace GalmeTor.Evo.Common.Utils.Tipi
 
         public void SetIndexSuppressEvents(int index)
         {
-
+            // The flag is cleared even when the setter throws.
             _suppressIndexChangeEvents = true;
-            CurrentIndex = index;
-            _suppressIndexChangeEvents = false;
+            try
+            {
+                CurrentIndex = index;
+            }
+            finally
+            {
+                _suppressIndexChangeEvents = false;
+            }
         }
 
         public bool Eof()
@@ -273,9 +279,8 @@ namespace GalmeTor.Evo.Common.Utils.Tipi
 
         public bool Bof()
         {
-            // This is true only at index 0; with no selection PreviousItem moves to -2, which the
-            // setter accepts only when negative indexes are allowed.
-            return CurrentIndex == 0;
+            // This is true at index 0 and with no selection, so PreviousItem never goes below -1.
+            return CurrentIndex <= 0;
         }
 
         public void PreviousItem()

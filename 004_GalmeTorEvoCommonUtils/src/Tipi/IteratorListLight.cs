@@ -70,8 +70,8 @@ namespace GalmeTor.Evo.Common.Utils.Tipi
             set
             {
                 // Count itself is rejected here, since it is past the last element. Values below
-                // -1 are let through when AllowNegativeCurrentItem is true and then take the this[]
-                // branch and throw.
+                // -1 are let through when AllowNegativeCurrentItem is true and, like -1, select
+                // nothing.
                 if (value >= Count || (value < -1 && !AllowNegativeCurrentItem))
                 {
                     throw new ArgumentNullException(string.Format("Indicare un indice compreso tra -1 e {0}", Count));
@@ -81,7 +81,7 @@ namespace GalmeTor.Evo.Common.Utils.Tipi
                 if (OnIndexChanging(value < 0 ? MovingOperation.SelectItem : MovingOperation.IndexSelect))
                 {
                     _currentIndex = value;
-                    if (_currentIndex == -1)
+                    if (_currentIndex < 0)
                     {
                         _current = null;
                     }

@@ -72,7 +72,7 @@ namespace GalmeTor.Evo.Common.Utils.Tipi
                 if (OnIndexChanging(value < 0 ? MovingOperation.FirstItem : MovingOperation.NextItem))
                 {
                     _currentIndex = value;
-                    if (_currentIndex == -1)
+                    if (_currentIndex < 0)
                         _current = default(T);
                     else
                         _current = this[_currentIndex];

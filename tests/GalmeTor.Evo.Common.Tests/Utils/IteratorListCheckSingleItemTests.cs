@@ -52,6 +52,25 @@ namespace GalmeTor.Evo.Common.Tests.Utils
         }
 
         [Fact]
+        public void CurrentIndex_RefusesCountAndKeepsTheRecord_AndPreviousItemStopsAtNoSelection()
+        {
+            var lista = Due();
+            var changed = new List<MovingOperation>();
+            lista.IndexChanged += (s, e) => changed.Add(e.MovingOperation);
+            lista.NextItem();
+
+            Assert.ThrowsAny<System.ArgumentException>(() => lista.CurrentIndex = 2);
+            Assert.ThrowsAny<System.ArgumentException>(() => lista.SetIndexSuppressEvents(2));
+            Assert.Equal("S2", lista.CurrentItem.Codice);
+
+            lista.AllowNegativeCurrentItem = true;
+            lista.ClearItemSelection();
+            lista.PreviousItem();
+            Assert.Equal(-1, lista.CurrentIndex);
+            Assert.Equal("NextItem SelectItem CannotGoBack", string.Join(" ", changed));
+        }
+
+        [Fact]
         public void SaveSubItem_KeepsOnlyThatPart_AndAddWithoutTrackingChangeLeavesTheItemUnchanged()
         {
             var lista = Due();

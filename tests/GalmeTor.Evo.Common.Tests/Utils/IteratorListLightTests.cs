@@ -29,6 +29,10 @@ namespace GalmeTor.Evo.Common.Tests.Utils
             Assert.Equal(0, lista.CurrentIndex);
 
             Assert.Equal("NextItem NextItem CannotGoFurther IndexSelect ItemSelected CannotGoFurther", string.Join(" ", changed));
+
+            lista.AllowNegativeCurrentItem = true;
+            lista.CurrentIndex = -2;
+            Assert.Null(lista.CurrentItem);
         }
 
         [Fact]
@@ -51,6 +55,8 @@ namespace GalmeTor.Evo.Common.Tests.Utils
             lista.PreviousItem();
             lista.PreviousItem();
             Assert.True(lista.Bof());
+            lista.CurrentIndex = -2;
+            Assert.Null(lista.CurrentItem);
         }
     }
 }

@@ -138,6 +138,37 @@ namespace GalmeTor.Evo.Common.Tests.Utils
             lista.GoToLast();
             lista.UndoItem();
             Assert.Equal(4, lista.Count);
+
+            // A list built empty has an empty baseline.
+            var vuota = new IteratorList<TipiVoce>();
+            vuota.Add(new TipiVoce { Codice = "A" });
+            Assert.True(vuota.IsNewItem);
+            Assert.True(vuota.Changed);
+            vuota.SaveItem();
+            Assert.False(vuota.IsNewItem);
+            Assert.False(vuota.Changed);
+        }
+
+        [Fact]
+        public void CurrentIndex_RefusesCountAndKeepsTheCursor_AndPreviousItemStopsAtNoSelection()
+        {
+            var lista = new IteratorList<TipiVoce>(TipiVoce.Tre());
+            var changed = new List<MovingOperation>();
+            lista.IndexChanged += (s, e) => changed.Add(e.MovingOperation);
+            lista.GoToLast();
+
+            Assert.ThrowsAny<System.ArgumentException>(() => lista.CurrentIndex = 3);
+            Assert.ThrowsAny<System.ArgumentException>(() => lista.SetIndexSuppressEvents(3));
+            Assert.Equal(2, lista.CurrentIndex);
+            Assert.Equal("C", lista.CurrentItem.Codice);
+
+            lista.AllowNegativeCurrentItem = true;
+            lista.CurrentIndex = -2;
+            Assert.Null(lista.CurrentItem);
+            lista.ClearItemSelection();
+            lista.PreviousItem();
+            Assert.Equal(-1, lista.CurrentIndex);
+            Assert.Equal("LastItem NoElementSelectedAvaibleAnymore NoElementSelectedAvaibleAnymore CannotGoBack", string.Join(" ", changed));
         }
     }
 }
