@@ -403,8 +403,6 @@ namespace GalmeTor.Evo.Common.Model.Anagrafica
         hashCode = (hashCode * 397) ^ ((CIN != null && CIN != string.Empty) ? CIN.GetHashCode() : 0);
         hashCode = (hashCode * 397) ^ ((CodicePaese != null && CodicePaese != string.Empty) ? CodicePaese.GetHashCode() : 0);
         hashCode = (hashCode * 397) ^ ((CaratteriControllo != null && CaratteriControllo != string.Empty) ? CaratteriControllo.GetHashCode() : 0);
-        // AbiCabCin is part of the hash even though Equals does not compare it.
-        hashCode = (hashCode * 397) ^ (AbiCabCin != null ? AbiCabCin.GetHashCode() : 0);
         return hashCode;
       }
     }

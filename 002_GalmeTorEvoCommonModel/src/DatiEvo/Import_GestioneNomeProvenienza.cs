@@ -74,14 +74,10 @@ namespace GalmeTor.Evo.Common.Model.DatiEvo
 
         public override int GetHashCode()
         {
-            // Selezionato feeds the hash but not Equals. Two objects that differ only in
-            // Selezionato are equal yet usually hash differently, which can break lookups in hash
-            // sets and dictionaries.
             var hashCode = (Nome != null ? Nome.GetHashCode() : 0);
             // Each step multiplies by the prime 397 before the XOR, so field order affects the
             // result.
             hashCode = (hashCode * 397) ^ Id;
-            hashCode = (hashCode * 397) ^ Selezionato;
             hashCode = (hashCode * 397) ^ (Note != null ? Note.GetHashCode() : 0);
             return hashCode;
         }

@@ -37,14 +37,12 @@ namespace GalmeTor.Evo.Common.Model.TabAnno
         {
         }
 
-        /// <summary>
-        /// CasoPart is declared above but has no entry here, so this mapping set never fills it.
-        /// </summary>
         public static readonly PropertyColumnMapping[] DefaultMappings = new[]
         {
             new PropertyColumnMapping("APCR", "APCR", typeof(String), true),
             new PropertyColumnMapping("Campo", "Campo", typeof(String), true),
             new PropertyColumnMapping("CampoIrap", "CampoIrap", typeof(String), true),
+            new PropertyColumnMapping("CasoPart", "CasoPart", typeof(String), true),
             new PropertyColumnMapping("Descrizione", "Descrizione", typeof(String), true),
             new PropertyColumnMapping("Id", "Id", typeof(Int32), true),
             new PropertyColumnMapping("InvertiSegno", "InvertiSegno", typeof(Int32), true),

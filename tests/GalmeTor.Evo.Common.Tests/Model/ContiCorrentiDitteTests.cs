@@ -63,6 +63,17 @@ namespace GalmeTor.Evo.Common.Tests.Model
         }
 
         [Fact]
+        public void ARecordSplitByCalcolaDatiHashesLikeTheSameRecordLoaded()
+        {
+            var calcolato = new ContiCorrentiDitte { DescrBanca = "Banca A" };
+            calcolato.CalcolaDati(IbanItaliano);
+            var caricato = new ContiCorrentiDitte { DescrBanca = "Banca A", CodicePaese = "IT", CaratteriControllo = "60", CIN = "X", Abi = "05428", Cab = "11101", Conto = "000000123456", Bban = calcolato.Bban };
+
+            Assert.Equal(calcolato, caricato);
+            Assert.Equal(calcolato.GetHashCode(), caricato.GetHashCode());
+        }
+
+        [Fact]
         public void DescrizioneComboShowsIbanOrAbiAndCab()
         {
             var nl = Environment.NewLine;

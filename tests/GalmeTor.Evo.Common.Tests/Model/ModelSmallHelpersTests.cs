@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Linq;
 using System.Threading;
 using GalmeTor.Evo.Common.Model.Anagrafica;
 using GalmeTor.Evo.Common.Model.DatiEvo;
@@ -84,6 +85,23 @@ namespace GalmeTor.Evo.Common.Tests.Model
             Assert.True(new DittaDto { PrimoGiornoEsercizio = "01/07/2022", UltimoGiornoEsercizio = "31/12/2023" }.EsercizioUltrannuale);
             Assert.False(new DittaDto { PrimoGiornoEsercizio = "01/01/2023", UltimoGiornoEsercizio = "31/12/2023" }.EsercizioUltrannuale);
             Assert.Throws<FormatException>(() => new DittaDto { PrimoGiornoEsercizio = "x", UltimoGiornoEsercizio = "31/12/2023" }.EsercizioUltrannuale);
+        }
+
+        [Fact]
+        public void NomeProvenienzaEqualInNomeIdAndNoteHashesAlike()
+        {
+            var selezionata = new Import_GestioneNomeProvenienza { Nome = "Banca", Id = 3, Note = "n", Selezionato = 1 };
+            var altra = new Import_GestioneNomeProvenienza { Nome = "Banca", Id = 3, Note = "n" };
+
+            Assert.Equal(selezionata, altra);
+            Assert.Single(new System.Collections.Generic.HashSet<Import_GestioneNomeProvenienza> { selezionata, altra });
+        }
+
+        [Fact]
+        public void RaccordoIrapMapsEveryStoredField()
+        {
+            var mappate = GalmeTor.Evo.Common.Model.TabAnno.Racc_MovFinImpSemp_Irap_StrCampi.DefaultMappings.Select(m => m.PropertyName);
+            Assert.Contains("CasoPart", mappate);
         }
     }
 }
