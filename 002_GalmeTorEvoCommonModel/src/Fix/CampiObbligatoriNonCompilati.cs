@@ -168,16 +168,12 @@ namespace GalmeTor.Evo.Common.Model.Fix
                             !ana.IsSocietaSemplice)
                         {
                             // Exempt entity types (ente non commerciale by fiscal code, società
-                            // semplice) never get these conditional fields. The break leaves
-                            // listaCampiObblCond after the first field newly added to _res, so
-                            // later conditional fields of the same activity are not checked in
-                            // that iteration.
+                            // semplice) never get these conditional fields.
                             currentCampiObblCodAttList.Add(abil);
                             if (_res == null) _res = new List<Anagrafica_AbilitazioneCampiEvo>();
                             if (!_res.Any(x => x.Campo == abil.Campo))
                             {
                                 _res.Add(abil);
-                                break;
                             }
                         }
                     }

@@ -594,12 +594,12 @@ namespace GalmeTor.Evo.Common.Model.Fix
 
 
         /// <summary>
-        /// The expression body must be a direct member access. Value-type properties typed as
-        /// object are wrapped in a conversion node, and the cast then throws InvalidCastException.
+        /// The expression body is a member access. Value-type properties typed as object are
+        /// wrapped in a conversion node, which GetMemberNameV1 looks through.
         /// </summary>
         private static string GetMemberName<T, TValue>(System.Linq.Expressions.Expression<Func<T, TValue>> memberAccess)
         {
-            return ((System.Linq.Expressions.MemberExpression)memberAccess.Body).Member.Name;
+            return ModelUtils.CommonFunction.GetMemberNameV1(memberAccess);
         }
 
     }

@@ -80,6 +80,9 @@ namespace GalmeTor.Evo.Common.Tests.Model
             Assert.False(regola.IsAbilitatoInInstance(Ditta(TipologiaAnagrafica.Sc)));
             Assert.True(regola.IsAbilitatoInInstance(Ditta(TipologiaAnagrafica.NonAssegnabile)));
             Assert.False(regola.IsAbilitatoInInstance(null));
+            // The expression overload names a value-type field too.
+            var tabella = Tabella(Regola("PIva_DataAttribuzione", 3, 1, Abilitazione.Abilitato, Obbligatorio.NonObbligatorio));
+            Assert.True(tabella.GetAbilitazioneCampoInstance(Ditta(TipologiaAnagrafica.PfPiva), x => x.PIva_DataAttribuzione));
 
             // Spouse fields: only when married (StatoCiv 2).
             var coniuge = Regola("CodDittaConiuge", 1, 1, Abilitazione.CasoParticolare, Obbligatorio.NonObbligatorio);
@@ -174,6 +177,22 @@ namespace GalmeTor.Evo.Common.Tests.Model
 
             // An unassignable record is not evaluated.
             Assert.Null(tabella.GetCampiNonCompilati(Ditta(TipologiaAnagrafica.NonAssegnabile)).GetListaCampiObbl());
+        }
+
+        [Fact]
+        public void GetCampiNonCompilatiListsEveryMissingConditionalFieldOfAnActivity()
+        {
+            var regole = new[] { "RegMargine_MetForf", "RegCont", "RegContDesc", "TipoContIva", "TipoContIvaDesc" }
+                .Select(n => Regola(n, 2, 1, Abilitazione.NonAbilitato, Obbligatorio.NonObbligatorio, modulo: 2)).ToList();
+            regole.Add(Regola("BeAmmGruppo", 2, 1, Abilitazione.Abilitato, Obbligatorio.CasoParticolare, modulo: 2));
+            regole.Add(Regola("BeAmmSpecie", 2, 1, Abilitazione.Abilitato, Obbligatorio.CasoParticolare, modulo: 2));
+            var ditta = Ditta(TipologiaAnagrafica.Sc);
+            ditta.ListCodAttDitte.Add(new CodAttDitteExt { CodAtt = "691100", ContSeparata = true });
+
+            var mancanti = Tabella(regole.ToArray()).GetCampiNonCompilati(ditta).GetListaCampiObbl().Select(x => x.Campo).ToList();
+
+            Assert.Contains("BeAmmGruppo", mancanti);
+            Assert.Contains("BeAmmSpecie", mancanti);
         }
 
         [Fact]
