@@ -156,20 +156,21 @@ namespace GalmeTor.Evo.Common.Utils.ExtensionMethod
             if (coll.Count == 1) return coll.OfType<T>().FirstOrDefault();
             T maxValue = default(T);
             TValue maxResult = default(TValue);
+            bool first = true;
 
             Func<T, TValue> query = expr.Compile();
 
             foreach (T triple in coll)
             {
                 // The constant is the best value so far, so the comparison is rebuilt and
-                // recompiled for each item. Strict "greater" keeps the first of equal maxima: for
-                // values 3, 5, 5 the first 5 wins. If no value exceeds default(TValue), for
-                // example all ints are 0 or less, the method returns default(T).
+                // recompiled for each item. The first item is always taken, and strict "greater"
+                // keeps the first of equal maxima: for values 3, 5, 5 the first 5 wins.
                 BinaryExpression tripleVar = Expression.GreaterThan(expr.Body, Expression.Constant(maxResult));
                 Func<T, Boolean> tripleFunc = Expression.Lambda<Func<T, Boolean>>(tripleVar, expr.Parameters).Compile();
                 Boolean verify = tripleFunc(triple);
-                if (verify)
+                if (verify || first)
                 {
+                    first = false;
                     maxResult = query(triple);
                     maxValue = triple;
                 }

@@ -98,9 +98,8 @@ namespace GalmeTor.Evo.Common.Utils.FatturaElettronica
                 {
                     if (fatturaPercorsoCompletoNomeFile.ToLower().EndsWith(".xml.p7m"))
                     {
-                        // Chained assignment: the path is switched to ".xml" here even if that
-                        // file does not exist.
-                        var tempFatturaPercorsoCompletoNomeFile = fatturaPercorsoCompletoNomeFile = fatturaPercorsoCompletoNomeFile.ToLower().Replace(".xml.p7m", ".xml");
+                        // The path is switched to the plain ".xml" only when that file exists.
+                        var tempFatturaPercorsoCompletoNomeFile = fatturaPercorsoCompletoNomeFile.ToLower().Replace(".xml.p7m", ".xml");
                         if (System.IO.File.Exists(tempFatturaPercorsoCompletoNomeFile))
                         {
                             fatturaPercorsoCompletoNomeFile = tempFatturaPercorsoCompletoNomeFile;

@@ -196,6 +196,7 @@ namespace GalmeTor.Evo.Common.Utils.FrameworksUtils
             {
                 frameworkInstaller = new FrameworkInstallerv45();
             }
+            else throw new NotSupportedException(string.Format("Installazione del framework {0} non disponibile.", framework));
 
             return frameworkInstaller.Install();
         }
@@ -287,8 +288,11 @@ namespace GalmeTor.Evo.Common.Utils.FrameworksUtils
 	                    {
 	                        System.IO.Directory.CreateDirectory("C:\\Gb\\Servizio");
 	                    }
-	                    wc.DownloadFile("http://downloads.example/servizio/Framework/dotNetFx45_Full_setup.exe",
-						                "C:\\Gb\\Servizio\\dotNetFx45_Full_setup.exe");
+	                    // Over HTTPS, into a side file that takes the installer's name only once complete,
+	                    // so an interrupted download is never run.
+	                    wc.DownloadFile("https://downloads.example/servizio/Framework/dotNetFx45_Full_setup.exe",
+						                "C:\\Gb\\Servizio\\dotNetFx45_Full_setup.exe.part");
+	                    System.IO.File.Move("C:\\Gb\\Servizio\\dotNetFx45_Full_setup.exe.part", "C:\\Gb\\Servizio\\dotNetFx45_Full_setup.exe");
 	                }
 	            }
 	            catch (System.Net.WebException)

@@ -37,6 +37,8 @@ namespace GalmeTor.Evo.Common.Tests.Utils
             Assert.Throws<ArgumentException>(() => voci.GbOrderBy("Inesistente"));
 
             Assert.Equal("C", voci.ItemByMaxValue(v => v.Importo).Codice);
+            var negative = new List<TipiVoce> { new TipiVoce { Codice = "N1", Importo = -3m }, new TipiVoce { Codice = "N2", Importo = -1m } };
+            Assert.Equal("N2", negative.ItemByMaxValue(v => v.Importo).Codice);
             Assert.Equal(DayOfWeek.Monday, EnumerableExtensions.ParseEnum<DayOfWeek>("monday"));
         }
 

@@ -114,6 +114,13 @@ namespace GalmeTor.Evo.Common.Tests.Utils
             Assert.Equal(Path.Combine("firmate", "it01234567890_fpr01.xml"), FatturaElettronicaHtmlToPdf.NomeFileImportazioneSenzaP7M);
             Assert.Equal("it01234567890_fpr01.xml.html_tmp.html", Path.GetFileName(Normalizza(risposta.FilePath)));
             Assert.Contains("Alfa Forniture S.r.l.", risposta.HTMLContent);
+
+            // With no plain .xml beside it, the signed file itself is read, as when a plain name is asked.
+            string soloFirmata = Fattura("IT01234567890_FPR01.xml", Path.Combine("firmate", "solo_firmata.xml.p7m"));
+            new FatturaElettronicaHtmlToPdf(_pathGb, TipoVisualizzazione.Ministeriale, soloFirmata);
+            var firmata = FatturaElettronicaHtmlToPdf.HtmlAnteprimaFattura;
+            Assert.False(firmata.ErroreCreazione, firmata.MessaggioErrore);
+            Assert.Contains("Alfa Forniture S.r.l.", firmata.HTMLContent);
         }
 
         [Fact]

@@ -32,6 +32,12 @@ namespace GalmeTor.Evo.Common.Tests.Utils
             }
         }
 
+        [Fact]
+        public void InstallerStrategy_RefusesAFrameworkItHasNoInstallerFor()
+        {
+            Assert.Throws<System.NotSupportedException>(() => FrameworkInstallerStrategy.Install(Frameworks.v472));
+        }
+
         [Theory]
         [InlineData("0", true, false, InstallationResult.FaultReasons.None)]
         [InlineData("3010", true, true, InstallationResult.FaultReasons.None)]
