@@ -280,9 +280,8 @@ namespace GalmeTor.Evo.Common.Utils.Tipi
         {
             get
             {
-                // When no item is selected and AllowNegativeCurrentItem is set, this returns null
-                // before the list is indexed with -1.
-                if (AllowNegativeCurrentItem && _currentIndex < 0)
+                // When no item is selected, this returns null before the list is indexed with -1.
+                if (_currentIndex < 0)
                     return null;
                 else
                 {

@@ -150,7 +150,7 @@ namespace GalmeTor.Evo.Common.Utils.Tipi
         {
             get
             {
-                if (AllowNegativeCurrentItem && _currentIndex < 0) return null;
+                if (_currentIndex < 0) return null;
                 if (Count == 0) return default(T);
                 return this[_currentIndex];
             }

@@ -62,12 +62,14 @@ namespace GalmeTor.Evo.Common.Tests.Utils
             Assert.ThrowsAny<System.ArgumentException>(() => lista.CurrentIndex = 2);
             Assert.ThrowsAny<System.ArgumentException>(() => lista.SetIndexSuppressEvents(2));
             Assert.Equal("S2", lista.CurrentItem.Codice);
+            lista.CurrentItem = new Scheda { Codice = "Z" };
+            Assert.Null(lista.CurrentItem);
 
             lista.AllowNegativeCurrentItem = true;
             lista.ClearItemSelection();
             lista.PreviousItem();
             Assert.Equal(-1, lista.CurrentIndex);
-            Assert.Equal("NextItem SelectItem CannotGoBack", string.Join(" ", changed));
+            Assert.Equal("NextItem SelectItem SelectItem CannotGoBack", string.Join(" ", changed));
         }
 
         [Fact]

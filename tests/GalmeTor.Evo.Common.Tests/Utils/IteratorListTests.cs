@@ -34,6 +34,10 @@ namespace GalmeTor.Evo.Common.Tests.Utils
             Assert.Equal("B", lista.CurrentItem.Codice);
             lista.SelectPreviousItem(v => v.Codice == "Z");
             Assert.Equal("B", lista.CurrentItem.Codice);
+
+            // An item not in the list leaves nothing selected.
+            lista.CurrentItem = new TipiVoce { Codice = "Z" };
+            Assert.Null(lista.CurrentItem);
         }
 
         [Fact]
